@@ -292,7 +292,7 @@ namespace Billing
         }
         public StringBuilder InvoiceFormat(string DocNo)
         {
-            Billing.IndianRupeetoWord IW = new IndianRupeetoWord();
+            IndianRupeetoWord IW = new IndianRupeetoWord();
             try
             {
             BraneroBilling objBp = new BraneroBilling();
@@ -300,7 +300,7 @@ namespace Billing
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             DocumentReport DR = new DocumentReport();
             StringBuilder strRetFormat = new StringBuilder();
-            Billing.TaxClaulation TC = new TaxClaulation();
+            TaxClaulation TC = new TaxClaulation();
             int DocSrNo = 0;
             string DocNoString = "";
 

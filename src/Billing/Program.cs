@@ -14,7 +14,7 @@ namespace Billing
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // The login form is the main form, so closing it ends the application.
-            Application.Run(new Billing.frmLogin());
+            Application.Run(new frmLogin());
         }
     }
 }

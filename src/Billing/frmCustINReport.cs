@@ -44,12 +44,11 @@ namespace Billing
             }
 
 
-            // Both sides of the date filter are strings in dd/MMM/yyyy form, so the comparison
-            // follows text order, not calendar order; the pickers are set to the same pattern on
-            // load so the two sides match.
+            // Both sides of the date filter are yyyy/MM/dd text, whose text order is calendar
+            // order.
             string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN " +
                                   " tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='" + DocCode + "'" + StrCustName +
-                                  " AND format(tblDocMain.dtDocDate,'dd/MMM/yyyy') >='" + dtimePOFrom.Text + "' AND format(tblDocMain.dtDocDate, 'dd/MMM/yyyy') <='" + dateTimePOTo.Text + "' Order by szDocNo DESC,dtDocDate ASC";
+                                  " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "' Order by szDocNo DESC,dtDocDate ASC";
 
             // The file name is the trimmed customer text, so an empty box gives a file named only
             // ".html".
@@ -79,8 +78,7 @@ namespace Billing
 
         private void frmCustINReport_Load(object sender, EventArgs e)
         {
-            // These formats have to match the format() pattern in the report query, or the date
-            // comparison there breaks.
+            // The pickers show dates as dd/MMM/yyyy.
             dateTimePOTo.CustomFormat = "dd/MMM/yyyy";
             dtimePOFrom.CustomFormat = "dd/MMM/yyyy";
 

@@ -39,10 +39,10 @@ namespace Billing
             {
                 reporttype = "Purchase Order  Summary Report ";
             }
-            // The date range is inclusive at both ends and compares dd/MMM/yyyy text, so the
-            // pickers must keep that CustomFormat.
+            // The date range is inclusive at both ends and compares yyyy/MM/dd text, which sorts
+            // in date order.
             string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='"
-                + documenttype + "'" + WHERE + " AND format(tblDocMain.dtDocDate,'dd/MMM/yyyy') >='" + dtimePOFrom.Text + "' AND format(tblDocMain.dtDocDate, 'dd/MMM/yyyy') <='" + dateTimePOTo.Text + "' Order by szDocNo DESC,dtDocDate ASC";
+                + documenttype + "'" + WHERE + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "' Order by szDocNo DESC,dtDocDate ASC";
 
 
             // The supplier name names the output file, with invalid characters replaced; a blank

@@ -21,8 +21,7 @@ namespace Billing
         }
 
         /// <summary>
-        /// The pickers get the same dd/MMM/yyyy pattern the query applies to dtDocDate, so their
-        /// Text can be compared with the formatted column.
+        /// The pickers show dates as dd/MMM/yyyy.
         /// </summary>
         private void frmINItemReport_Load(object sender, EventArgs e)
         {
@@ -90,10 +89,10 @@ namespace Billing
                 WHERE = " AND tblDocumentItems.szItemCode='" + txtItemCode.Text.Trim().Replace("'", "''") + "'";
                 reporttype = "Item Wise Invoice  Report ";
             }
-            // Both date bounds are inclusive and are compared as dd/MMM/yyyy text taken from the
-            // pickers' Text.
+            // Both date bounds are inclusive and are compared as yyyy/MM/dd text taken from the
+            // pickers' Value.
             string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='"
-                + documenttype + "'" + WHERE + " AND format(tblDocMain.dtDocDate,'dd/MMM/yyyy') >='" + dtimePOFrom.Text + "' AND format(tblDocMain.dtDocDate, 'dd/MMM/yyyy') <='" + dateTimePOTo.Text + "' Order by szDocNo DESC,dtDocDate ASC";
+                + documenttype + "'" + WHERE + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "' Order by szDocNo DESC,dtDocDate ASC";
 
             // The trimmed item code also names the report file, so two runs for the same code
             // write to the same name.

@@ -30,7 +30,7 @@ namespace Billing
         #region TEXTBOX_LEAVE
         private void frmItemPOReport_Load(object sender, EventArgs e)//Handles form load event
         {
-            // This pattern must match the format() pattern in the report query.
+            // The pickers show dates as dd/MMM/yyyy.
             dateTimePOTo.CustomFormat = "dd/MMM/yyyy";
             dtimePOFrom.CustomFormat = "dd/MMM/yyyy";
 
@@ -111,13 +111,13 @@ namespace Billing
 
             string strSQL;
 
-            // The pickers' Text uses the same "dd/MMM/yyyy" pattern as format() here, so both
-            // bounds and the document date share one layout; change them together.
+            // Both bounds and the document date are written as yyyy/MM/dd, whose text order is
+            // date order.
             strSQL = @" SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,
                   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate, 
                   tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN 
                   tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo) 
-                  WHERE tblDocMain.szDocCode='" + DocCode + @"'" + WhereClause + " AND format(tblDocMain.dtDocDate,'dd/MMM/yyyy') >='" + dtimePOFrom.Text + @"' AND format(tblDocMain.dtDocDate, 'dd/MMM/yyyy') <='" + dateTimePOTo.Text + @"' Order by szDocNo DESC,dtDocDate ASC";
+                  WHERE tblDocMain.szDocCode='" + DocCode + @"'" + WhereClause + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + @"' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + @"' Order by szDocNo DESC,dtDocDate ASC";
 
             // The item code is the file name; for the summary report it is empty, so the file is
             // named just ".html".

@@ -49,9 +49,9 @@ namespace Billing
                 Title = "Summary Wise Purchase Bill Report";
             }
 
-            // The picker texts go in as-is. Their pattern is the CustomFormat set in Load, the
-            // same one passed to format() here. Rows come newest document number first.
-            string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='" + DocCode + "'" + Condition + " AND format(tblDocMain.dtDocDate,'dd/MMM/yyyy') >='" + dtimePOFrom.Text + "' AND format(tblDocMain.dtDocDate, 'dd/MMM/yyyy') <='" + dateTimePOTo.Text + "'"+ " Order by szDocNo DESC,dtDocDate ASC";
+            // The picker dates go in as yyyy/MM/dd, the same pattern passed to format() here, so
+            // text order is date order. Rows come newest document number first.
+            string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='" + DocCode + "'" + Condition + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "'"+ " Order by szDocNo DESC,dtDocDate ASC";
             // When no name is typed this is empty, so every summary report is written under the
             // same file name.
             string fileName = this.txtCustomerName.Text.Trim();
@@ -68,8 +68,7 @@ namespace Billing
         private void frmPOReport_Load(object sender, EventArgs e)
         {
            
-            // Both pickers use a Custom format (set in the designer), so this pattern is exactly
-            // what .Text returns to the report query.
+            // Both pickers use a Custom format (set in the designer), so they show this pattern.
             dateTimePOTo.CustomFormat = "dd/MMM/yyyy";
             dtimePOFrom.CustomFormat = "dd/MMM/yyyy";          
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using ImpLib;
 using Branero.ERP.Construction.DataAccessLayer;
 using Branero.ERP.Construction.ParameterDefinationLayer;
 using System.Windows.Forms;

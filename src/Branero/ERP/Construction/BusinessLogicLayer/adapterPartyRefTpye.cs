@@ -1,5 +1,4 @@
 using System;
-using ImpLib;
 using Branero.ERP.Construction.DataAccessLayer;
 using Branero.ERP.Construction.ParameterDefinationLayer;
 using System.Data.SqlClient;

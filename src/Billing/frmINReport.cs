@@ -8,7 +8,7 @@ namespace Billing
     /// Takes a date range from two calendars, writes the sales invoices in that range to an HTML
     /// report and opens it in Internet Explorer.
     /// </summary>
-    public class InvoicePrintPeriodic : Form
+    public class frmINReport : Form
     {
         private System.Windows.Forms.Panel pnlDateWise;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -24,7 +24,7 @@ namespace Billing
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public InvoicePrintPeriodic()
+        public frmINReport()
         {
             //
             // Required for Windows Form Designer support
@@ -82,7 +82,7 @@ namespace Billing
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(InvoicePrintPeriodic));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmINReport));
             this.pnlDateWise = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.lblFromDate = new System.Windows.Forms.Label();
@@ -196,7 +196,7 @@ namespace Billing
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // InvoicePrintPeriodic
+            // frmINReport
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -204,7 +204,7 @@ namespace Billing
             this.ClientSize = new System.Drawing.Size(992, 741);
             this.Controls.Add(this.pnlDateWise);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "InvoicePrintPeriodic";
+            this.Name = "frmINReport";
             this.Text = "Billing Management Software-Daily/Weekly/Monthly/Yearly Invoice Report";
             this.Load += new System.EventHandler(this.InvoicePrintPeriodic_Load);
             this.pnlDateWise.ResumeLayout(false);
