@@ -104,7 +104,7 @@ namespace Billing
         }
 
         /// <summary>
-        /// Matches rows by szDocumentNotesType only. Returns rows changed, or -1 on failure.
+        /// Matches the note of one type on one document. Returns rows changed, or -1 on failure.
         /// </summary>
         public int UpdateNotes(DocNotesPL notes)
         {
@@ -112,7 +112,7 @@ namespace Billing
           try
             {
             
-          string strQuery = "UPDATE tblDocNotes set szNotesDescription='" + SqlText.Escape(notes.NotesDescription) + "' where   szDocumentNotesType='" + SqlText.Escape(notes._notesType) + "'";
+          string strQuery = "UPDATE tblDocNotes set szNotesDescription='" + SqlText.Escape(notes.NotesDescription) + "' where   szDocumentNotesType='" + SqlText.Escape(notes._notesType) + "' AND iDocSrNo=" + notes._idocsrno;
 
           int Result = CM.ExecuteNonQuery(strQuery);
           return Result; ;
