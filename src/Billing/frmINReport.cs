@@ -6,10 +6,13 @@ namespace Billing
 {
     /// <summary>
     /// Takes a date range from two calendars, writes the sales invoices in that range to an HTML
-    /// report and opens it in Internet Explorer.
+    /// report and opens it in Internet Explorer. EstimationPReport and SerViceInPeriodic are this
+    /// screen for another document code.
     /// </summary>
     public class frmINReport : Form
     {
+        protected string DocCode = "IN";
+        protected string ReportName = "Sales Report";
         private System.Windows.Forms.Panel pnlDateWise;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Label lblFromDate;
@@ -38,26 +41,30 @@ namespace Billing
         }
         private void btnDatWise_Click(object sender, EventArgs e)
         {
-            string HtmlInvoiceFile = "SalesReport";
+            string HtmlInvoiceFile = ReportName.Replace(" ", "");
             // Dates are compared as yyyy/MM/dd text, so text order matches date order, as in
             // 2015/03/09 < 2015/10/01. Only SelectionStart of each calendar is used, and both ends
             // are inclusive. A From date after the To date returns no rows. Only documents with
-            // code IN are included.
+            // the screen's code are included.
             string QueryString = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE format(dtDocDate, 'yyyy/MM/dd') >= '" + String.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderFrom.SelectionStart))
                 + "' AND format(dtDocDate, 'yyyy/MM/dd') <= '" + String.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderdTo.SelectionStart)) 
-                +"'AND szDocCode='IN'  Order by szDocNo DESC,dtDocDate ASC";
+                +"'AND szDocCode='" + DocCode + "'  Order by szDocNo DESC,dtDocDate ASC";
             
             CommonMethods  commonMethods=new CommonMethods();
             commonMethods.CreateHtml(HtmlInvoiceFile);
-            string ReportDetails="Sales Report from "+string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart))+ "To"+
+            string ReportDetails=ReportName + " from "+string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart))+ "To"+
                                    string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
-            commonMethods.WriteHtml(HtmlInvoiceFile, commonMethods.GenerateMISReport(QueryString,ReportDetails,"Wise"));
+            commonMethods.WriteHtml(HtmlInvoiceFile, GenerateReport(QueryString, ReportDetails));
             // This path depends on the process's current directory, which can differ from the
             // executable's folder.
             string StrPath = Directory.GetCurrentDirectory() + "/Reports";
             // IEXPLORE.EXE must be resolvable on this machine. If it cannot be started,
             // Process.Start throws, and nothing here catches it.
             System.Diagnostics.Process.Start("IEXPLORE.EXE", StrPath + "/" + HtmlInvoiceFile + ".html");
+        }
+        protected virtual string GenerateReport(string query, string header)
+        {
+            return new CommonMethods().GenerateMISReport(query, header, "Wise");
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
