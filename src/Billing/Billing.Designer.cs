@@ -204,7 +204,7 @@ namespace Billing
             this.dgvItems.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvItems.Location = new System.Drawing.Point(20, 175);
             this.dgvItems.Name = "dgvItems";
-            this.dgvItems.Size = new System.Drawing.Size(950, 280);
+            this.dgvItems.Size = new System.Drawing.Size(950, 220);
             this.dgvItems.TabIndex = 7;
             this.dgvItems.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvItems_CellEndEdit);
             this.dgvItems.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvItems_EditingControlShowing);
@@ -252,13 +252,13 @@ namespace Billing
             // 
             this.lblVAT.AutoSize = true;
             this.lblVAT.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblVAT.Location = new System.Drawing.Point(20, 473);
+            this.lblVAT.Location = new System.Drawing.Point(20, 413);
             this.lblVAT.Name = "lblVAT";
             this.lblVAT.Text = "VAT %";
             // 
             // txtVAT
             // 
-            this.txtVAT.Location = new System.Drawing.Point(140, 470);
+            this.txtVAT.Location = new System.Drawing.Point(140, 410);
             this.txtVAT.Name = "txtVAT";
             this.txtVAT.Size = new System.Drawing.Size(80, 20);
             this.txtVAT.TabIndex = 8;
@@ -267,13 +267,13 @@ namespace Billing
             // 
             this.lblDiscount.AutoSize = true;
             this.lblDiscount.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblDiscount.Location = new System.Drawing.Point(250, 473);
+            this.lblDiscount.Location = new System.Drawing.Point(250, 413);
             this.lblDiscount.Name = "lblDiscount";
             this.lblDiscount.Text = "Discount %";
             // 
             // txtDiscount
             // 
-            this.txtDiscount.Location = new System.Drawing.Point(360, 470);
+            this.txtDiscount.Location = new System.Drawing.Point(360, 410);
             this.txtDiscount.Name = "txtDiscount";
             this.txtDiscount.Size = new System.Drawing.Size(80, 20);
             this.txtDiscount.TabIndex = 9;
@@ -284,7 +284,7 @@ namespace Billing
             this.pnlPurchaseCharges.Controls.Add(this.txtFreight);
             this.pnlPurchaseCharges.Controls.Add(this.lblLabour);
             this.pnlPurchaseCharges.Controls.Add(this.txtLabour);
-            this.pnlPurchaseCharges.Location = new System.Drawing.Point(15, 495);
+            this.pnlPurchaseCharges.Location = new System.Drawing.Point(15, 435);
             this.pnlPurchaseCharges.Name = "pnlPurchaseCharges";
             this.pnlPurchaseCharges.Size = new System.Drawing.Size(440, 30);
             this.pnlPurchaseCharges.TabIndex = 10;
@@ -323,13 +323,13 @@ namespace Billing
             // 
             this.lblRemark.AutoSize = true;
             this.lblRemark.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRemark.Location = new System.Drawing.Point(20, 533);
+            this.lblRemark.Location = new System.Drawing.Point(20, 473);
             this.lblRemark.Name = "lblRemark";
             this.lblRemark.Text = "Remark";
             // 
             // txtRemark
             // 
-            this.txtRemark.Location = new System.Drawing.Point(140, 530);
+            this.txtRemark.Location = new System.Drawing.Point(140, 470);
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new System.Drawing.Size(430, 20);
             this.txtRemark.TabIndex = 11;
@@ -338,14 +338,14 @@ namespace Billing
             // 
             this.lblSubTotalText.AutoSize = true;
             this.lblSubTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSubTotalText.Location = new System.Drawing.Point(640, 473);
+            this.lblSubTotalText.Location = new System.Drawing.Point(640, 413);
             this.lblSubTotalText.Name = "lblSubTotalText";
             this.lblSubTotalText.Text = "Sub Total";
             // 
             // lblSubTotal
             // 
             this.lblSubTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSubTotal.Location = new System.Drawing.Point(800, 473);
+            this.lblSubTotal.Location = new System.Drawing.Point(800, 413);
             this.lblSubTotal.Name = "lblSubTotal";
             this.lblSubTotal.Size = new System.Drawing.Size(120, 16);
             this.lblSubTotal.Text = "0.00";
@@ -355,14 +355,14 @@ namespace Billing
             // 
             this.lblDiscountTotalText.AutoSize = true;
             this.lblDiscountTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblDiscountTotalText.Location = new System.Drawing.Point(640, 498);
+            this.lblDiscountTotalText.Location = new System.Drawing.Point(640, 438);
             this.lblDiscountTotalText.Name = "lblDiscountTotalText";
             this.lblDiscountTotalText.Text = "Discount";
             // 
             // lblDiscountTotal
             // 
             this.lblDiscountTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblDiscountTotal.Location = new System.Drawing.Point(800, 498);
+            this.lblDiscountTotal.Location = new System.Drawing.Point(800, 438);
             this.lblDiscountTotal.Name = "lblDiscountTotal";
             this.lblDiscountTotal.Size = new System.Drawing.Size(120, 16);
             this.lblDiscountTotal.Text = "0.00";
@@ -372,14 +372,14 @@ namespace Billing
             // 
             this.lblVATTotalText.AutoSize = true;
             this.lblVATTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblVATTotalText.Location = new System.Drawing.Point(640, 523);
+            this.lblVATTotalText.Location = new System.Drawing.Point(640, 463);
             this.lblVATTotalText.Name = "lblVATTotalText";
             this.lblVATTotalText.Text = "VAT";
             // 
             // lblVATTotal
             // 
             this.lblVATTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblVATTotal.Location = new System.Drawing.Point(800, 523);
+            this.lblVATTotal.Location = new System.Drawing.Point(800, 463);
             this.lblVATTotal.Name = "lblVATTotal";
             this.lblVATTotal.Size = new System.Drawing.Size(120, 16);
             this.lblVATTotal.Text = "0.00";
@@ -389,14 +389,14 @@ namespace Billing
             // 
             this.lblFreightTotalText.AutoSize = true;
             this.lblFreightTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFreightTotalText.Location = new System.Drawing.Point(640, 548);
+            this.lblFreightTotalText.Location = new System.Drawing.Point(640, 488);
             this.lblFreightTotalText.Name = "lblFreightTotalText";
             this.lblFreightTotalText.Text = "Freight";
             // 
             // lblFreightTotal
             // 
             this.lblFreightTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblFreightTotal.Location = new System.Drawing.Point(800, 548);
+            this.lblFreightTotal.Location = new System.Drawing.Point(800, 488);
             this.lblFreightTotal.Name = "lblFreightTotal";
             this.lblFreightTotal.Size = new System.Drawing.Size(120, 16);
             this.lblFreightTotal.Text = "0.00";
@@ -406,14 +406,14 @@ namespace Billing
             // 
             this.lblLabourTotalText.AutoSize = true;
             this.lblLabourTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblLabourTotalText.Location = new System.Drawing.Point(640, 573);
+            this.lblLabourTotalText.Location = new System.Drawing.Point(640, 513);
             this.lblLabourTotalText.Name = "lblLabourTotalText";
             this.lblLabourTotalText.Text = "Labour";
             // 
             // lblLabourTotal
             // 
             this.lblLabourTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblLabourTotal.Location = new System.Drawing.Point(800, 573);
+            this.lblLabourTotal.Location = new System.Drawing.Point(800, 513);
             this.lblLabourTotal.Name = "lblLabourTotal";
             this.lblLabourTotal.Size = new System.Drawing.Size(120, 16);
             this.lblLabourTotal.Text = "0.00";
@@ -423,14 +423,14 @@ namespace Billing
             // 
             this.lblGrandTotalText.AutoSize = true;
             this.lblGrandTotalText.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblGrandTotalText.Location = new System.Drawing.Point(640, 598);
+            this.lblGrandTotalText.Location = new System.Drawing.Point(640, 538);
             this.lblGrandTotalText.Name = "lblGrandTotalText";
             this.lblGrandTotalText.Text = "Grand Total";
             // 
             // lblGrandTotal
             // 
             this.lblGrandTotal.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblGrandTotal.Location = new System.Drawing.Point(800, 598);
+            this.lblGrandTotal.Location = new System.Drawing.Point(800, 538);
             this.lblGrandTotal.Name = "lblGrandTotal";
             this.lblGrandTotal.Size = new System.Drawing.Size(120, 16);
             this.lblGrandTotal.Text = "0.00";
@@ -440,13 +440,13 @@ namespace Billing
             // 
             this.lblMessage.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMessage.ForeColor = System.Drawing.Color.Maroon;
-            this.lblMessage.Location = new System.Drawing.Point(20, 615);
+            this.lblMessage.Location = new System.Drawing.Point(20, 555);
             this.lblMessage.Name = "lblMessage";
             this.lblMessage.Size = new System.Drawing.Size(600, 20);
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(140, 650);
+            this.btnSave.Location = new System.Drawing.Point(140, 590);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(100, 25);
             this.btnSave.TabIndex = 12;
@@ -456,7 +456,7 @@ namespace Billing
             // 
             // btnPrint
             // 
-            this.btnPrint.Location = new System.Drawing.Point(260, 650);
+            this.btnPrint.Location = new System.Drawing.Point(260, 590);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(100, 25);
             this.btnPrint.TabIndex = 13;
@@ -466,7 +466,7 @@ namespace Billing
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(380, 650);
+            this.btnClose.Location = new System.Drawing.Point(380, 590);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(100, 25);
             this.btnClose.TabIndex = 14;
@@ -479,7 +479,7 @@ namespace Billing
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(203)))), ((int)(((byte)(225)))), ((int)(((byte)(246)))));
-            this.ClientSize = new System.Drawing.Size(992, 700);
+            this.ClientSize = new System.Drawing.Size(992, 640);
             this.Controls.Add(this.lblDocNo);
             this.Controls.Add(this.txtInvoiceNo);
             this.Controls.Add(this.lblDate);

@@ -992,6 +992,17 @@ namespace Billing
         private System.Windows.Forms.ToolStripMenuItem toolItemWisePOReport;
         private System.Windows.Forms.ToolStripMenuItem menuSalesTaxReport;
         private System.Windows.Forms.ToolStripMenuItem menuPurchaseTaxReport;
+        private System.Windows.Forms.ToolStripMenuItem estimationMainMenu;
+        private System.Windows.Forms.ToolStripMenuItem estimationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem EstimationReport;
+        private System.Windows.Forms.ToolStripMenuItem estmatimmenuSummaryReport;
+        private System.Windows.Forms.ToolStripMenuItem serviceInvoiceMainMenu;
+        private System.Windows.Forms.ToolStripMenuItem newServiceInvoiceMenu;
+        private System.Windows.Forms.ToolStripMenuItem editServiceInvoiceMenu;
+        private System.Windows.Forms.ToolStripMenuItem ServiceInvoicePeriodicReport;
+        private System.Windows.Forms.ToolStripMenuItem ServiceInSummaryReport;
+        private System.Windows.Forms.ToolStripMenuItem stockReportMainMenu;
+        private System.Windows.Forms.ToolStripMenuItem allStockReportmenu;
 
         #region Windows Form Designer generated code
 
@@ -1040,6 +1051,17 @@ namespace Billing
             this.PeriodicPOReport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolCustWisePOReport = new System.Windows.Forms.ToolStripMenuItem();
             this.toolItemWisePOReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.estimationMainMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.estimationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.EstimationReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.estmatimmenuSummaryReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.serviceInvoiceMainMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.newServiceInvoiceMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.editServiceInvoiceMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.ServiceInvoicePeriodicReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.ServiceInSummaryReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.stockReportMainMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.allStockReportmenu = new System.Windows.Forms.ToolStripMenuItem();
             this.MasterMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.toolPartyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Taxreport = new System.Windows.Forms.ToolStripMenuItem();
@@ -1066,6 +1088,9 @@ namespace Billing
             this.invoiceMainMenu,
             this.MenuPurchaseOrder,
             this.menuitemPurchaseReport,
+            this.estimationMainMenu,
+            this.serviceInvoiceMainMenu,
+            this.stockReportMainMenu,
             this.MasterMenu,
             this.toolPartyMenuItem,
             this.Taxreport,
@@ -1212,6 +1237,91 @@ namespace Billing
             this.toolItemWisePOReport.Size = new System.Drawing.Size(234, 22);
             this.toolItemWisePOReport.Text = "Item Wise PO Report";
             this.toolItemWisePOReport.Click += new System.EventHandler(this.toolItemWisePOReport_Click);
+            // 
+            // estimationMainMenu
+            // 
+            this.estimationMainMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.estimationToolStripMenuItem,
+            this.EstimationReport,
+            this.estmatimmenuSummaryReport});
+            this.estimationMainMenu.Name = "estimationMainMenu";
+            this.estimationMainMenu.Size = new System.Drawing.Size(74, 20);
+            this.estimationMainMenu.Text = "Estimation";
+            // 
+            // estimationToolStripMenuItem
+            // 
+            this.estimationToolStripMenuItem.Name = "estimationToolStripMenuItem";
+            this.estimationToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
+            this.estimationToolStripMenuItem.Text = "New Estimation";
+            this.estimationToolStripMenuItem.Click += new System.EventHandler(this.estimationToolStripMenuItem_Click);
+            // 
+            // EstimationReport
+            // 
+            this.EstimationReport.Name = "EstimationReport";
+            this.EstimationReport.Size = new System.Drawing.Size(230, 22);
+            this.EstimationReport.Text = "Estimation Periodic Report";
+            this.EstimationReport.Click += new System.EventHandler(this.EstimationReport_Click);
+            // 
+            // estmatimmenuSummaryReport
+            // 
+            this.estmatimmenuSummaryReport.Name = "estmatimmenuSummaryReport";
+            this.estmatimmenuSummaryReport.Size = new System.Drawing.Size(230, 22);
+            this.estmatimmenuSummaryReport.Text = "Estimation Summary Report";
+            this.estmatimmenuSummaryReport.Click += new System.EventHandler(this.estmatimmenuSummaryReport_Click);
+            // 
+            // serviceInvoiceMainMenu
+            // 
+            this.serviceInvoiceMainMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newServiceInvoiceMenu,
+            this.editServiceInvoiceMenu,
+            this.ServiceInvoicePeriodicReport,
+            this.ServiceInSummaryReport});
+            this.serviceInvoiceMainMenu.Name = "serviceInvoiceMainMenu";
+            this.serviceInvoiceMainMenu.Size = new System.Drawing.Size(98, 20);
+            this.serviceInvoiceMainMenu.Text = "Service Invoice";
+            // 
+            // newServiceInvoiceMenu
+            // 
+            this.newServiceInvoiceMenu.Name = "newServiceInvoiceMenu";
+            this.newServiceInvoiceMenu.Size = new System.Drawing.Size(260, 22);
+            this.newServiceInvoiceMenu.Text = "New Service Invoice";
+            this.newServiceInvoiceMenu.Click += new System.EventHandler(this.newServiceInvoiceMenu_Click);
+            // 
+            // editServiceInvoiceMenu
+            // 
+            this.editServiceInvoiceMenu.Name = "editServiceInvoiceMenu";
+            this.editServiceInvoiceMenu.Size = new System.Drawing.Size(260, 22);
+            this.editServiceInvoiceMenu.Text = "Edit Service Invoice";
+            this.editServiceInvoiceMenu.Click += new System.EventHandler(this.editServiceInvoiceMenu_Click);
+            // 
+            // ServiceInvoicePeriodicReport
+            // 
+            this.ServiceInvoicePeriodicReport.Name = "ServiceInvoicePeriodicReport";
+            this.ServiceInvoicePeriodicReport.Size = new System.Drawing.Size(260, 22);
+            this.ServiceInvoicePeriodicReport.Text = "Service Invoice Periodic Report";
+            this.ServiceInvoicePeriodicReport.Click += new System.EventHandler(this.ServiceInvoicePeriodicReport_Click);
+            // 
+            // ServiceInSummaryReport
+            // 
+            this.ServiceInSummaryReport.Name = "ServiceInSummaryReport";
+            this.ServiceInSummaryReport.Size = new System.Drawing.Size(260, 22);
+            this.ServiceInSummaryReport.Text = "Service Invoice Summary Report";
+            this.ServiceInSummaryReport.Click += new System.EventHandler(this.ServiceInSummaryReport_Click);
+            // 
+            // stockReportMainMenu
+            // 
+            this.stockReportMainMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.allStockReportmenu});
+            this.stockReportMainMenu.Name = "stockReportMainMenu";
+            this.stockReportMainMenu.Size = new System.Drawing.Size(85, 20);
+            this.stockReportMainMenu.Text = "Stock Report";
+            // 
+            // allStockReportmenu
+            // 
+            this.allStockReportmenu.Name = "allStockReportmenu";
+            this.allStockReportmenu.Size = new System.Drawing.Size(190, 22);
+            this.allStockReportmenu.Text = "Stock Summary Report";
+            this.allStockReportmenu.Click += new System.EventHandler(this.allStockReportmenu_Click);
             // 
             // MasterMenu
             // 

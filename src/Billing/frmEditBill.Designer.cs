@@ -15,7 +15,7 @@ namespace Billing
             // 
             // btnLoad
             // 
-            this.btnLoad.Location = new System.Drawing.Point(590, 18);
+            this.btnLoad.Location = new System.Drawing.Point(760, 18);
             this.btnLoad.Name = "btnLoad";
             this.btnLoad.Size = new System.Drawing.Size(80, 25);
             this.btnLoad.TabIndex = 15;
@@ -25,7 +25,6 @@ namespace Billing
             // 
             // frmEditBill
             // 
-            this.ClientSize = new System.Drawing.Size(992, 700);
             this.Controls.Add(this.btnLoad);
             this.Name = "frmEditBill";
             this.Text = "Billing Management Software-Edit Tax Invoice";
