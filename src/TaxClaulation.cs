@@ -328,9 +328,7 @@ public class TaxClaulation
             {
                 foreach (DataRow dr1 in dt.Rows)
                 {
-                    // Convert.ToInt16 throws for a value outside the short range, and the catch
-                    // below then ends the whole calculation.
-                    DocumentSrNo = Convert.ToInt16(dr1[14].ToString());
+                    DocumentSrNo = Convert.ToInt32(dr1[14].ToString());
                     Qty = Convert.ToDouble(dr1[6].ToString());
                     Rate = Convert.ToDouble(dr1[9].ToString());
                     DisAmount = Qty * Rate;
@@ -388,7 +386,7 @@ public class TaxClaulation
 
                 // Only the first item row's column 14 picks which tax rows are read. With no items
                 // it stays 0.
-                DocumentSrNo = Convert.ToInt16(dt.Rows[0][14].ToString());
+                DocumentSrNo = Convert.ToInt32(dt.Rows[0][14].ToString());
             }
             DataTable ddt = dr.DocItemTax(docno, DocumentSrNo);
             double cet = 0d;
@@ -529,7 +527,7 @@ public class TaxClaulation
                 {
                     // Each line looks up its tax rows by its own column 14 number, so lines can
                     // carry different rates.
-                    DocumentSrNo = Convert.ToInt16(dr1[14].ToString());
+                    DocumentSrNo = Convert.ToInt32(dr1[14].ToString());
                     qty = Convert.ToDouble(dr1[6].ToString());
                     Rate = Convert.ToDouble(dr1[9].ToString());
                     amount = qty * Rate;
@@ -598,9 +596,13 @@ public class TaxClaulation
                         }
                     }
 
-                    TotalCetCal = TotalCetCal + Math.Round(amount * (cet / 100), 2);
-                    TotalEdCal = TotalEdCal + Math.Round(Central_Exicess_Duty * (ec / 100), 2);
-                    TotalHcCal = TotalHcCal + Math.Round(Central_Exicess_Duty * (hec / 100), 2);
+                    // This line's duty and cesses, the cesses worked from this line's duty.
+                    Central_Exicess_Duty = Math.Round(amount * (cet / 100), 2);
+                    Education_Cess = Math.Round(Central_Exicess_Duty * (ec / 100), 2);
+                    Higher_Education_Cess = Math.Round(Central_Exicess_Duty * (hec / 100), 2);
+                    TotalCetCal = TotalCetCal + Central_Exicess_Duty;
+                    TotalEdCal = TotalEdCal + Education_Cess;
+                    TotalHcCal = TotalHcCal + Higher_Education_Cess;
                     TaxSubTotal = Math.Round(amount + Central_Exicess_Duty + Education_Cess + Higher_Education_Cess, 2);
                     // The discount is rounded to whole units before it is subtracted, and the same
                     // rounded figure is added to TotalDisc.
@@ -608,6 +610,7 @@ public class TaxClaulation
                     TotalDisc = TotalDisc + Math.Round(TaxSubTotal * (disc / 100), 0);
                     TaxSubTotal = TaxSubTotal - Discount;
                     TotalVat = TotalVat + Math.Round(TaxSubTotal * (vat / 100), 2);
+                    TotalCstCal = TotalCstCal + Math.Round(TaxSubTotal * (cst / 100), 2);
                     GrandTotals = GrandTotals + TaxSubTotal;
 
                 }

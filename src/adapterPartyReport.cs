@@ -21,6 +21,7 @@ public class adapterPartyReport
     {
         try
         {
+            sb.Clear();
             sb.Append("<html>");
             sb.Append("<head>");
             sb.Append("<meta http-equiv='Content-Language' content='en-us'>");
@@ -50,7 +51,7 @@ public class adapterPartyReport
             sb.Append("    </font></td>");
             sb.Append("  </tr>");
             sb.Append("  <tr>");
-            sb.Append("    <td valign='middle' align='left' height='8'><font face='Verdana' size='1'>" + Html(clsComp.Address3) + "&nbsp;" + Html(clsComp.City));
+            sb.Append("    <td valign='middle' align='left' height='8'><font face='Verdana' size='1'>" + Html(clsComp.City));
             sb.Append("    </font></td>");
             sb.Append("    <td valign='middle' align='left' height='8'><font face='Verdana' size='1'>Fax: ");
             sb.Append("    +91 0" + Html(clsComp.FaxNumber) + "</font></td>");

@@ -106,6 +106,8 @@ namespace BillingTests
 
             Click(form, "btnPrint");
             Assert.Contains(">" + grandTotal + "<", Report("D1" + code));
+            // An estimation's copies both print the reference as "Your Ref".
+            Assert.Equal(code != "ES", Report("D1" + code).Contains("Purchase Order No :REF-9"));
         }
 
         [Fact]

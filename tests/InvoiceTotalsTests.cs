@@ -1,4 +1,7 @@
+using System;
+using System.Data;
 using Billing;
+using Branero.ERP.Construction.DataAccessLayer;
 using Xunit;
 
 namespace BillingTests
@@ -11,6 +14,9 @@ namespace BillingTests
         [Fact]
         public void InvoicePageShowsTotalsAfterDiscountAndVatAndTheAmountInWords()
         {
+            // Serial numbers past 32767, as in a database long in use.
+            new clsDatabaseAdapter().ExecuteNonQuery("insert into tblDocMain(iDocSrNo, szDocNo) values(?, ?)", 40000, "IN/6");
+            new clsDatabaseAdapter().ExecuteNonQuery("insert into tblDocumentItems(iDocItemSrNo, iDocSrNo) values(?, ?)", 40000, 40000);
             SaveDocument("IN/7", "IN", "2026/12/10", "Asha Traders", 4, 5, "BOLT", 1, 1103.0);
             string html = CM.InvoiceFormat("IN/7").ToString();
             Assert.Contains("TAX INVOICE  Demo Copy", html);
@@ -46,6 +52,34 @@ namespace BillingTests
             Assert.Equal(100, tax.Freight);
             Assert.Equal(50.5, tax.LabourCharge);
             Assert.Equal(1195.5, tax.GrandTotal, 2);
+        }
+
+        [Fact]
+        public void ExciseAndCessesComeFromEachLinesOwnDutyAndCentralSalesTaxIsAdded()
+        {
+            SaveDocument("PO-10", "PO", "2026/12/10", "Steel Mart", 4, 5, "BOLT", 1, 1000.0, "NUT", 1, 500.0);
+            int docSrNo = CM.GETDocSrNo("PO-10");
+            foreach (DataRow line in Rows("select iDocItemSrNo from tblDocumentItems where iDocSrNo=?", docSrNo).Rows)
+                foreach (object[] rate in new[] { new object[] { "CET", 10.0 }, new object[] { "EC", 2.0 }, new object[] { "HEC", 1.0 }, new object[] { "CST", 2.0 } })
+                {
+                    TaxClaulation charge = new TaxClaulation();
+                    charge.Chargecode = (string)rate[0];
+                    charge.ChargeAmountper = (double)rate[1];
+                    charge.IDocSrNo = docSrNo;
+                    charge.IdocItemSrNo = Convert.ToInt32(line[0]);
+                    new BraneroBilling().AddItemCharge(charge);
+                }
+            TaxClaulation tax = new TaxClaulation();
+            tax.TaxCalCulationOmCom(docSrNo);
+            // 1000: duty 100, cesses 2 and 1, less 55 is 1048. 500: duty 50, cesses 1 and 0.5,
+            // less 28 is 523.5. VAT 4% and CST 2% are taken on each line after its discount.
+            Assert.Equal(150, tax.Central_Exicess_Duty, 2);
+            Assert.Equal(3, tax.Education_Cess, 2);
+            Assert.Equal(1.5, tax.Higher_Education_Cess, 2);
+            Assert.Equal(1571.5, tax.TaxSubTotal, 2);
+            Assert.Equal(62.86, tax.VAT, 2);
+            Assert.Equal(31.43, tax.Centarl_Sales_Tax, 2);
+            Assert.Equal(1665.79, tax.GrandTotal, 2);
         }
 
         [Theory]

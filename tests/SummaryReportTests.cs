@@ -1,4 +1,5 @@
 using Billing;
+using Branero.ERP.Construction.DataAccessLayer;
 using Xunit;
 
 namespace BillingTests
@@ -56,11 +57,15 @@ namespace BillingTests
                 item.ItemPrice = (double)row[2];
                 items.AddItem(item);
             }
+            new clsDatabaseAdapter().ExecuteNonQuery("insert into mst_Item(szmaterial, szdescription, iinstock) values(?, ?, ?)", "WASHER", "WASHER item", 40);
             string query = "SELECT     'Main Store', mst_Item.szmaterial, mst_Item.iinstock, mst_Item.szpurchasingUOM, mst_Item.dcostprice, mst_Item.iinstock * mst_Item.dcostprice AS Expr1  FROM    mst_Item  order by  mst_Item.szmaterial ASC";
             string html = new ReportMethods().GenerateStockReport(query, "Stock Summary Report", "Stock Summary Report");
             Assert.Contains("BOLT item", html);
             Assert.Contains(">486.00<", html);
             Assert.Contains("686.00", html);
+            // WASHER has no cost price: its row is valued at 0.00.
+            Assert.Contains("WASHER item", html);
+            Assert.Contains("Total Quantity &nbsp;:&nbsp;152<", html);
         }
     }
 }

@@ -215,10 +215,11 @@ namespace Billing
             {
                 string PathName = Directory.GetCurrentDirectory() + "/Reports";
                 FileStream fs = new FileStream(PathName + "\\" + HtmlFileName + ".html", FileMode.Append);
-                StreamWriter objSw = new StreamWriter(fs);
-                objSw.Write(StrToWrite);
-                objSw.Flush();
-                objSw.Close();
+                using (StreamWriter objSw = new StreamWriter(fs))
+                {
+                    objSw.Write(StrToWrite);
+                    objSw.Flush();
+                }
                 return 1;
             }
             catch (Exception ex)
@@ -307,7 +308,7 @@ namespace Billing
             DataTable dt = FillDataTable("select iDocSrNo,szDocCode from tblDocMain where szDocNo=?", "Tbl", DocNo);
             if (dt != null && dt.Rows.Count > 0)
             {
-                DocSrNo = Convert.ToInt16(dt.Rows[0][0]);
+                DocSrNo = Convert.ToInt32(dt.Rows[0][0]);
                 DocCode = dt.Rows[0][1].ToString();
             }
             DataTable dtData = DR.DocItems(DocSrNo);
@@ -856,7 +857,7 @@ namespace Billing
 
             strRetFormat.Append("        <table  cellpadding='0' cellspacing='0' style='border-collapse: collapse; font-family: Verdana; font-size: 8pt' bordercolor='#111111' width='100%' id='AutoNumber10'>");
             strRetFormat.Append("          <tr>");
-            if (DocCode != "ES" || DocCode != "PO")
+            if (DocCode != "ES" && DocCode != "PO")
             {
                 if (dtPO1.Rows.Count > 0)
                     strRetFormat.Append("            <td width='50%' style='padding-left: 5; padding-top: 2'>Purchase Order No :" + dtPO1.Rows[0][1].ToString() + "</td>");
@@ -1152,7 +1153,7 @@ namespace Billing
                 DataTable dt = FillDataTable("select iDocSrNo,szDocCode,szDocPartyName,format(dtDocDate,'dd/MMM/yyyy') As Exp1 from tblDocMain where szDocNo=?", "Tbl", DocNo);
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    DocSrNo = Convert.ToInt16(dt.Rows[0][0]);
+                    DocSrNo = Convert.ToInt32(dt.Rows[0][0]);
                     DocCode = dt.Rows[0][1].ToString();
                     PartyName = dt.Rows[0]["szDocPartyName"].ToString();
                     date = dt.Rows[0]["Exp1"].ToString();
@@ -1359,7 +1360,7 @@ namespace Billing
                 DataTable dt = FillDataTable("select iDocSrNo,szDocCode,szDocPartyName,format(dtDocDate,'dd/MMM/yyyy') As Exp1 from tblDocMain where szDocNo=?", "Tbl", DocNo);
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    DocSrNo = Convert.ToInt16(dt.Rows[0][0]);
+                    DocSrNo = Convert.ToInt32(dt.Rows[0][0]);
                     DocCode = dt.Rows[0][1].ToString();
                     PartyName = dt.Rows[0]["szDocPartyName"].ToString();
                     date = dt.Rows[0]["Exp1"].ToString();
@@ -1609,7 +1610,7 @@ namespace Billing
         {
             try
             {
-                if (loginID == "admin" && password == "<ADMIN_PASSWORD>")
+                if (loginID == Properties.Settings.Default.AdminLoginId && password == Properties.Settings.Default.AdminPassword)
                     return true;
                 string CkechLoginQuery = "SELECT [szname],[CStatus],[szrole] FROM [mst_Users] WHERE [szloginid]=? AND [szpassword]=? AND (CStatus = " + true + ")";
                 DataTable dt = FillDataTable(CkechLoginQuery, "ChkUsr", loginID, password);

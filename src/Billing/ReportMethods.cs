@@ -127,7 +127,7 @@ namespace Billing
                 // because CalculateStockTotalRecord has just reset the static fields.
                 if (noOfRecords > 0)
                 {
-                    output.Append("<table border='1' cellpadding='0' cellspacing='0' width='100%' style='border-collapse: collapse;' bordercolor='#111111'");
+                    output.Append("<table border='1' cellpadding='0' cellspacing='0' width='100%' style='border-collapse: collapse;' bordercolor='#111111'>");
                     output.Append("<tr height='20' >");
                     output.Append("<td valign='middle' align='center' height ='20' >");
                     output.Append("<b><font size='1' face='Verdana' >Sr.No</font></b><b>");
@@ -156,7 +156,7 @@ namespace Billing
                         // The printed quantity is column 2 of the outer query. The price comes
                         // from a separate lookup by item code, so Amount is this quantity times
                         // the looked-up price.
-                        double itemQty = Convert.ToDouble(row[2].ToString());
+                        double itemQty = row[2] == DBNull.Value ? 0 : Convert.ToDouble(row[2].ToString());
 
                         output.Append("<tr bordercolor='#C0C0C0'>");
                         output.Append("<td align='center'>");
@@ -175,12 +175,12 @@ namespace Billing
                         DataTable dt = CM.FillDataTable(qry, "ABC");
                         string desc = "";
                         double Price = 0;
-                        // When no item matches the code, the description stays empty and Price
-                        // stays 0, so that row's amount prints as 0.00.
+                        // When no item matches the code, or its cost price is empty, Price stays
+                        // 0, so that row's amount prints as 0.00.
                         if (dt.Rows.Count > 0)
                         {
                             desc = dt.Rows[0][1].ToString();
-                            Price = Convert.ToDouble(dt.Rows[0][2]);
+                            Price = dt.Rows[0][2] == DBNull.Value ? 0 : Convert.ToDouble(dt.Rows[0][2]);
                         }
                         string parm = "";
                         // Parameter lookup failures are swallowed so a missing or broken parameter
@@ -345,7 +345,7 @@ namespace Billing
                 output.Append("</table>");
                 if (noOfRecords > 0)
                 {
-                    output.Append("<table border='1' cellpadding='0' cellspacing='0' width='100%' style='border-collapse: collapse;' bordercolor='#111111'");
+                    output.Append("<table border='1' cellpadding='0' cellspacing='0' width='100%' style='border-collapse: collapse;' bordercolor='#111111'>");
                     output.Append("<tr height='20' >");
                     output.Append("<td valign='middle' align='center' height ='20' >");
                     output.Append("<b><font size='1' face='Verdana' >Sr.No</font></b><b>");
@@ -455,14 +455,14 @@ namespace Billing
                     noOfRecords = dtInvo.Rows.Count;
                     foreach (DataRow dr in dtInvo.Rows)
                     {
-                        // Column 2 must be numeric text; one row that fails conversion throws, the
-                        // catch returns -1, and the totals keep whatever had been added before the
-                        // failing row.
-                        itemTotal = itemTotal + Convert.ToDouble(dr[2].ToString());
+                        // An empty quantity or value counts as 0. Otherwise column 2 must be
+                        // numeric text; one row that fails conversion throws, the catch returns
+                        // -1, and the totals keep whatever had been added before the failing row.
+                        itemTotal = itemTotal + (dr[2] == DBNull.Value ? 0 : Convert.ToDouble(dr[2].ToString()));
                         // Column 5 is taken as the row's stock value, as in the quantity times
                         // cost price expression in Report(). This sum is what the summary row and
                         // the footer print as the sub total, not the sum of the per-row amounts.
-                        amountTotal = amountTotal + Convert.ToDouble(dr[5].ToString());
+                        amountTotal = amountTotal + (dr[5] == DBNull.Value ? 0 : Convert.ToDouble(dr[5].ToString()));
                     }
                     return 1;
                 }

@@ -57,10 +57,11 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
 
                 QRY = "UPDATE tblPartyMaster " + 
                "SET  szPartyCode ='" + SqlText(Party.Code) + "', szPartyCategory ='" + SqlText(Party.Categories) + "',  szPartyType ='" + SqlText(Party.Type) + "'," +
-               " szPartyName ='" + SqlText(Party.Name) + "', cPartyStatus =" + Party.Status +
+               " szPartyName ='" + SqlText(Party.Name) + "', cPartyStatus =" + Party.Status + "," +
+               " szBudgetRef =?, szPurchaseBudgetAmount =?, szBudgetFrequency =?" +
                "  WHERE     (szPartySrNo = " + Party.PartySrNo + ")";
 
-                return dbAdapter.ExecuteNonQuery(QRY);
+                return dbAdapter.ExecuteNonQuery(QRY, Party.BudgetRef, Party.BudgetAmount, Party.BudgetFrequency);
             }
             catch (Exception)
             {
