@@ -30,6 +30,8 @@ namespace BillingTests
             Type(form, "txtNewPArtyCity", "Pune");
             Type(form, "txtNewPArtyCPIN", "411001");
             Click(form, "btnnewPartyAddress");
+            Type(form, "txtNewPAddress", "4 Hill Road");
+            Click(form, "btnnewPartyAddress");
 
             tabs.SelectedTab = Find<TabPage>(form, "tabNewPArtyCantact");
             Type(form, "txtNewPartyConactPName", "Asha");
@@ -45,13 +47,24 @@ namespace BillingTests
             Type(form, "txtPArtyItemCode", "B-10");
             Type(form, "txtPartyItemRate", "12.5");
             Click(form, "btnPartyAddItem");
+            Type(form, "txtOurItemCode", "NUT");
+            Click(form, "btnPartyAddItem");
+            Type(form, "txtOurItemCode", "WASHER");
+            Type(form, "txtPartyItemRate", "twelve");
+            Click(form, "btnPartyAddItem");
+            Assert.Equal("WASHER", Find<TextBox>(form, "txtOurItemCode").Text);
 
             DataTable address = Rows("select szAdd1, szCity, iPin from tblPartyAddressMaster where szPartySrNo=?", partySrNo);
             Assert.Equal("12 Station Road", address.Rows[0][0]);
             Assert.Equal(411001L, address.Rows[0][2]);
+            // An address with no PIN is saved with 0.
+            Assert.Equal(0L, address.Rows[1][2]);
             Assert.Equal("Asha", Rows("select szContactPersonName from tblPartyContactPurposeMaster where szPartySrNo=?", partySrNo).Rows[0][0]);
             Assert.Equal("Walk-in", Rows("select szPartyRefDescription from tblPartyRefrenceMaster where szPartySrNo=?", partySrNo).Rows[0][0]);
             Assert.Equal(12.5, System.Convert.ToDouble(Rows("select iPartyRate from tblPartyItems where szPartySrNo=? and szourItemCode='BOLT'", partySrNo).Rows[0][0]));
+            // NUT, with no rate, does not take BOLT's; WASHER's rate is not a number, so it waits.
+            Assert.Equal(0.0, System.Convert.ToDouble(Rows("select iPartyRate from tblPartyItems where szPartySrNo=? and szourItemCode='NUT'", partySrNo).Rows[0][0]));
+            Assert.Equal(2, Rows("select * from tblPartyItems where szPartySrNo=?", partySrNo).Rows.Count);
         }
     }
 }

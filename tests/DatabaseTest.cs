@@ -11,7 +11,8 @@ namespace BillingTests
 {
     /// <summary>
     /// Each test runs on a fresh copy of the built SysDB.mdb in a temporary folder, which is also
-    /// the current directory, so the program's Reports/ folder is written there.
+    /// the current directory, so the program's Reports/ folder is written there. Its name has a
+    /// space, as an install folder's often has.
     /// </summary>
     public abstract class DatabaseTest : IDisposable
     {
@@ -21,7 +22,7 @@ namespace BillingTests
 
         protected DatabaseTest()
         {
-            Folder = Path.Combine(Path.GetTempPath(), "billing-" + Guid.NewGuid().ToString("N"));
+            Folder = Path.Combine(Path.GetTempPath(), "billing " + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SysDB.mdb"), Path.Combine(Folder, "SysDB.mdb"));
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);

@@ -56,11 +56,16 @@ namespace BillingTests
         [Fact]
         public void PeriodicPurchaseBillReportListsTheSuppliersBillsOfTheRange()
         {
-            RunReport(new frmPOReport(), "txtCustomerName", "Steel Mart");
+            frmPOReport form = new frmPOReport();
+            RunReport(form, "txtCustomerName", "Steel Mart");
             string html = Report("Steel Mart");
             Assert.Contains(">PO-1<", html);
             Assert.DoesNotContain(">PO-2<", html);
             Assert.DoesNotContain(">PO-3<", html);
+            // PO-1's party address is in Pune.
+            Type(form, "txtCity", "Mumbai");
+            Click(form, "btbPoreport");
+            Assert.DoesNotContain(">PO-1<", Report("Steel Mart"));
         }
 
         [Fact]

@@ -256,7 +256,7 @@ namespace Billing
             string fileName = cm.RemoveSpecialCharacterindocnumber(number);
             cm.CreateHtml(fileName);
             cm.WriteHtml(fileName, cm.InvoiceFormat(number).ToString());
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetCurrentDirectory() + "/Reports/" + fileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetCurrentDirectory() + "/Reports/" + fileName + ".html\"");
             return true;
         }
 

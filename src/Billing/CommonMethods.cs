@@ -1965,7 +1965,7 @@ namespace Billing
             strRetFormat.Append("</html>");
             return strRetFormat.ToString();
         }
-        public string GenerateMISReport(string Q, string header, string title)
+        public string GenerateMISReport(string Q, string header, string title, params object[] values)
         {
             double GrandTotal = 0;
             double Total = 0;
@@ -1973,7 +1973,7 @@ namespace Billing
             adapterComAdmin objCompAdp = new adapterComAdmin();
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             StringBuilder strRetFormat = new StringBuilder();
-            DataTable dtx = FillDataTable(Q, "ABC");
+            DataTable dtx = FillDataTable(Q, "ABC", values);
             string InvoceTextAccdoc = "Document No.";
             string DateTextAccdoc = "Date";
             string PartyTextAccdoc = "Buyer Name";

@@ -218,9 +218,8 @@ namespace Billing
             // base.
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             // Internet Explorer is started by name, so IEXPLORE.EXE must resolve on the machine.
-            // The path is passed as a single argument without quotes, so a folder with spaces can
-            // split it.
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            // The path is passed in quotes, so a folder with spaces stays one argument.
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void taxReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -439,7 +438,7 @@ namespace Billing
             string  ReportName = "Estimation Summary Report";
             strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void POMenuItemnew_Click(object sender, EventArgs e)
@@ -524,7 +523,7 @@ namespace Billing
             string ReportHeader = "Stock Summary Report";
             repmethod.WriteHtml(szFileName, reporttest.GenerateStockReport(strQuery, ReportName, ReportHeader));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void menuItemStockVal_Click(object sender, EventArgs e)
@@ -569,7 +568,7 @@ namespace Billing
             string ReportName = "Service Invoice Summary Report";
             strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         /// <summary>
@@ -670,7 +669,7 @@ namespace Billing
             string ReportName = "Sales Summary Report";
             strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query,ReportName ,"Wise") );
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void PeriodicInvoiceReportitem_Click(object sender, EventArgs e)
@@ -708,7 +707,7 @@ namespace Billing
             string Header = "Purchase Bill Summary Report";
             strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, Header));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void PeriodicPOReport_Click(object sender, EventArgs e)
@@ -786,7 +785,7 @@ namespace Billing
             string ReportName = "Service Invoice Summary Report";
             strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void ServiceInvoicePeriodicReport_Click(object sender, EventArgs e)
@@ -940,7 +939,7 @@ namespace Billing
             string ReportName = "Invoice  Wise VAT Report";
             strReport.WriteHtml(szFileName, strReport.GenerateVATReport(query, ReportName, "Vat"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         private void menuPurchaseTaxReport_Click(object sender, EventArgs e)
@@ -955,7 +954,7 @@ namespace Billing
             string ReportName = "Purchase  Wise VAT Report";
             strReport.WriteHtml(szFileName, strReport.GenerateVATReport(query, ReportName, "Vat"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", curdir + "/" + szFileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
 
         #region "Window Defining Region"

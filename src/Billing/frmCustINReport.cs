@@ -50,9 +50,9 @@ namespace Billing
                                   " tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='" + DocCode + "'" + StrCustName +
                                   " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "' Order by szDocNo DESC,dtDocDate ASC";
 
-            // The file name is the trimmed customer text, so an empty box gives a file named only
-            // ".html".
-            FileName = txtCustomerName.Text.Trim();
+            // The file name is the trimmed customer text with characters invalid in a file name
+            // replaced, so an empty box gives a file named only ".html".
+            FileName = frmCustWisePO.ReportFileName(txtCustomerName.Text.Trim());
 
             CM.CreateHtml(FileName);
             CM.WriteHtml(FileName, CM.GenerateMISReport(Query, ReportName, ReportName));
@@ -63,7 +63,7 @@ namespace Billing
             // This path has to match the folder CreateHtml writes to, or the browser opens a
             // missing file.
             string CurrentDir = System.IO.Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", CurrentDir + "/" + FileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + CurrentDir + "/" + FileName + ".html\"");
         }
 
         private void btnPOClose_Click(object sender, EventArgs e)

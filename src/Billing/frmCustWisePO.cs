@@ -54,7 +54,7 @@ namespace Billing
             // The path is relative to the current directory and must match where CreateHtml
             // writes.
             string fileloc = System.IO.Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", fileloc + "/" + filename + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + fileloc + "/" + filename + ".html\"");
 
         }
 
@@ -67,7 +67,7 @@ namespace Billing
         /// Replaces every invalid file name character with an underscore, for example "X:Y" becomes
         /// "X_Y".
         /// </summary>
-        private static string ReportFileName(string name)
+        internal static string ReportFileName(string name)
         {
             foreach (char c in System.IO.Path.GetInvalidFileNameChars())
             {

@@ -201,9 +201,12 @@ namespace Billing
             objPartyAddress.City = txtNewPArtyCity.Text.Trim();
             objPartyAddress.ConNumber = txtnewPartyCPhone.Text.Trim();
             objPartyAddress.ConPerName = txtNewPArtyCantactPName.Text.Trim();
-            // The PIN box must not be empty, because Convert.ToInt32 throws FormatException on an
-            // empty string. The key filter keeps typed input to digits.
-            objPartyAddress.Pin = Convert.ToInt32(txtNewPArtyCPIN.Text.Trim());
+            // An empty PIN is saved as 0. The key filter keeps typed input to digits; a pasted PIN
+            // that is not a number leaves the entries in place, as a failed add does.
+            int pin = 0;
+            if (txtNewPArtyCPIN.Text.Trim() != "" && !int.TryParse(txtNewPArtyCPIN.Text.Trim(), out pin))
+                return;
+            objPartyAddress.Pin = pin;
             objPartyAddress.Status = rbtnNewPAddressActive.Checked ? !rbtnAddressDeactive.Checked : false;
             objPartyAddress.PartySrNo = PartySrNo;
             // The inputs are cleared only when ADD returns a positive count, so a failed add
@@ -314,20 +317,24 @@ namespace Billing
         {
             objitemmaster.ITemCode = txtOurItemCode.Text.Trim();
             DataTable dt = adpItem.SelectItemMaster(objitemmaster);
-            // When no item matches, the description box keeps whatever it held before.
+            // When no item matches, the description box is cleared.
             if(dt.Rows.Count>0)
             {
                 txtOurItemDescription.Text = dt.Rows[0]["szdescription"].ToString();
             }
+            else
+                txtOurItemDescription.Text = "";
         }
         private void btnPartyAddItem_Click(object sender, EventArgs e)
         {
             objPartyItem.OurItemCode = txtOurItemCode.Text.Trim();
             objPartyItem.PartyItemCode = txtPArtyItemCode.Text.Trim();
-            // An empty rate skips this assignment. Because objPartyItem is a reused field, it then
-            // keeps the rate from the previous item added in this form.
-            if( !string.IsNullOrEmpty(txtPartyItemRate.Text.Trim()))
-            objPartyItem.PartyRate = Convert.ToDouble(txtPartyItemRate.Text.Trim());
+            // An empty rate is saved as 0, not the previous item's rate. A rate that is not a
+            // number leaves the entries in place, as a failed add does.
+            double rate = 0;
+            if (!string.IsNullOrEmpty(txtPartyItemRate.Text.Trim()) && !double.TryParse(txtPartyItemRate.Text.Trim(), out rate))
+                return;
+            objPartyItem.PartyRate = rate;
             objPartyItem.PartySrNo = PartySrNo;
             objPartyItem.Description = txtPArtyItemDescription.Text.Trim();
             objPartyItem.UOM = txtPartyItemUom.Text.Trim();

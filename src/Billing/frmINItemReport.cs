@@ -60,7 +60,7 @@ namespace Billing
 
         /// <summary>
         /// Takes the description from the first matching row. With no match, the description box
-        /// keeps its earlier text.
+        /// is cleared.
         /// </summary>
         public void FillItemDetails()
         {
@@ -72,6 +72,8 @@ namespace Billing
 
                 txtItemDescription.Text = DTItem.Rows[0]["szdescription"].ToString();
             }
+            else
+                txtItemDescription.Text = "";
         }
 
         private void btbPoreport_Click(object sender, EventArgs e)
@@ -103,7 +105,7 @@ namespace Billing
             // The path is built from the current directory, so it must match the folder that
             // CreateHtml and WriteHtml use.
             string fileloc = System.IO.Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", fileloc + "/" + filename + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + fileloc + "/" + filename + ".html\"");
         }
 
         private void btnPOClose_Click(object sender, EventArgs e)
@@ -115,7 +117,7 @@ namespace Billing
         /// Replaces each character Windows forbids in file names with an underscore, for example
         /// "A/B" becomes "A_B". An empty name stays empty.
         /// </summary>
-        private static string ReportFileName(string name)
+        internal static string ReportFileName(string name)
         {
             foreach (char c in System.IO.Path.GetInvalidFileNameChars())
             {

@@ -52,7 +52,7 @@ namespace Billing
             
             CommonMethods  commonMethods=new CommonMethods();
             commonMethods.CreateHtml(HtmlInvoiceFile);
-            string ReportDetails=ReportName + " from "+string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart))+ "To"+
+            string ReportDetails=ReportName + " from "+string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart))+ " To "+
                                    string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
             commonMethods.WriteHtml(HtmlInvoiceFile, GenerateReport(QueryString, ReportDetails));
             // This path depends on the process's current directory, which can differ from the
@@ -60,7 +60,7 @@ namespace Billing
             string StrPath = Directory.GetCurrentDirectory() + "/Reports";
             // IEXPLORE.EXE must be resolvable on this machine. If it cannot be started,
             // Process.Start throws, and nothing here catches it.
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", StrPath + "/" + HtmlInvoiceFile + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + StrPath + "/" + HtmlInvoiceFile + ".html\"");
         }
         protected virtual string GenerateReport(string query, string header)
         {

@@ -71,14 +71,15 @@ namespace Billing
         {
             objitemmaster.ITemCode = txtItemCode.Text.Trim();
             DataTable dt = adpItem.SelectItemMaster(objitemmaster);
-            // An unknown code leaves the previous description in place, because the box is not
-            // cleared.
+            // An unknown or empty code clears the description.
             if (dt.Rows.Count > 0)
             {
                 txtItemDescription.Text = dt.Rows[0]["szdescription"].ToString();
 
                
             }
+            else
+                txtItemDescription.Text = "";
    
         }
 
@@ -119,15 +120,15 @@ namespace Billing
                   tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo) 
                   WHERE tblDocMain.szDocCode='" + DocCode + @"'" + WhereClause + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + @"' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + @"' Order by szDocNo DESC,dtDocDate ASC";
 
-            // The item code is the file name; for the summary report it is empty, so the file is
-            // named just ".html".
-            Reportname = txtItemCode.Text.Trim();
+            // The item code, with characters invalid in a file name replaced, is the file name; for
+            // the summary report it is empty, so the file is named just ".html".
+            Reportname = frmINItemReport.ReportFileName(txtItemCode.Text.Trim());
             CM.CreateHtml(Reportname);
             CM.WriteHtml(Reportname, CM.GenerateMISReport(strSQL,Heading1,Heading1));
             // The path comes from the current working directory, so it depends on where the
             // process was started.
             string path1 = System.IO.Directory.GetCurrentDirectory() + @"/Reports";
-            Process.Start("IEXPLORE.EXE", path1 + @"/" + Reportname + ".html");
+            Process.Start("IEXPLORE.EXE", "\"" + path1 + @"/" + Reportname + ".html\"");
         }
 
         private void btnPOClose_Click(object sender, EventArgs e)

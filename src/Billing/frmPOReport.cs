@@ -27,7 +27,7 @@ namespace Billing
 
         /// <summary>
         /// Builds a query over PO documents between the two pickers, narrowed to one party when a
-        /// name is typed. It writes the result as an HTML file named after that name and opens it.
+        /// name is typed and to one city when a city is typed. It writes the result as an HTML file named after that name and opens it.
         /// </summary>
         private void btbPoreport_Click(object sender, EventArgs e)
         {
@@ -48,20 +48,27 @@ namespace Billing
                 DocCode = "PO";
                 Title = "Summary Wise Purchase Bill Report";
             }
+            // The city is matched against the party address saved with the document.
+            object[] Values = new object[0];
+            if (!string.IsNullOrEmpty(txtCity.Text.Trim()))
+            {
+                Condition = Condition + " AND tblDocMain.iDocSrNo IN (SELECT iDocSrNo FROM tblDocAddress WHERE szDocumentPartyCity=?)";
+                Values = new object[] { txtCity.Text.Trim() };
+            }
 
             // The picker dates go in as yyyy/MM/dd, the same pattern passed to format() here, so
             // text order is date order. Rows come newest document number first.
             string Query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE tblDocMain.szDocCode='" + DocCode + "'" + Condition + " AND format(tblDocMain.dtDocDate,'yyyy/MM/dd') >='" + String.Format("{0:yyyy/MM/dd}", dtimePOFrom.Value) + "' AND format(tblDocMain.dtDocDate, 'yyyy/MM/dd') <='" + String.Format("{0:yyyy/MM/dd}", dateTimePOTo.Value) + "'"+ " Order by szDocNo DESC,dtDocDate ASC";
-            // When no name is typed this is empty, so every summary report is written under the
-            // same file name.
-            string fileName = this.txtCustomerName.Text.Trim();
+            // The name, with characters invalid in a file name replaced, names the file. When no
+            // name is typed this is empty, so every summary report is written under the same name.
+            string fileName = frmCustWisePO.ReportFileName(this.txtCustomerName.Text.Trim());
             CM.CreateHtml(fileName);
-            CM.WriteHtml(fileName, CM.GenerateMISReport(Query,Title,Title));
+            CM.WriteHtml(fileName, CM.GenerateMISReport(Query,Title,Title,Values));
 
             // This path resolves against the process's current directory, not the executable's
             // folder.
             string path2 = Directory.GetCurrentDirectory() + "/Reports";
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", path2 + "/" + fileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + path2 + "/" + fileName + ".html\"");
 
         }
 

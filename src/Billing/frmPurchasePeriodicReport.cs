@@ -44,13 +44,13 @@ namespace Billing
             objCM.CreateHtml(fileName);
 
 
-            string title = "Periodic Purchase Bill Report from " + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart)) + "To" + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
+            string title = "Periodic Purchase Bill Report from " + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart)) + " To " + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
 
             objCM.WriteHtml(fileName, objCM.GenerateMISReport(selectquery, title, "Wise"));
 
             // The path assumes the report lands in Reports under the current working directory.
             string startupPath = Directory.GetCurrentDirectory() + "/Reports";
-            Process p = System.Diagnostics.Process.Start("IEXPLORE.EXE", startupPath + "/" + fileName + ".html");
+            Process p = System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + startupPath + "/" + fileName + ".html\"");
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -30,7 +30,7 @@ namespace Billing
                 + " LEFT JOIN tblPartyItems ON tblPartyMaster.szPartySrNo = tblPartyItems.szPartySrNo ORDER BY tblPartyMaster.szPartyCode";
             CM.CreateHtml(fileName);
             CM.WriteHtml(fileName, new adapterPartyReport().GetReport(query, "Party Report"));
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", Directory.GetCurrentDirectory() + "/Reports/" + fileName + ".html");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + Directory.GetCurrentDirectory() + "/Reports/" + fileName + ".html\"");
         }
 
         private void btnClose_Click(object sender, EventArgs e)
