@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Data;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Billing;
 using Xunit;
@@ -18,6 +20,7 @@ namespace BillingTests
     {
         protected readonly string Folder;
         private readonly string previousDirectory;
+        private readonly string previousPath = Environment.GetEnvironmentVariable("PATH");
         internal readonly CommonMethods CM = new CommonMethods();
 
         protected DatabaseTest()
@@ -35,7 +38,30 @@ namespace BillingTests
             foreach (Form form in new FormCollectionSnapshot())
                 form.Dispose();
             Directory.SetCurrentDirectory(previousDirectory);
+            Environment.SetEnvironmentVariable("PATH", previousPath);
             Directory.Delete(Folder, true);
+        }
+
+        /// <summary>
+        /// Puts first on PATH a browser that notes each argument it is given, for Opened.
+        /// </summary>
+        protected void RecordBrowser()
+        {
+            string browser = Path.Combine(Folder, "IEXPLORE.EXE");
+            File.WriteAllText(browser, "#!/bin/sh\nprintf '%s\\n' \"$@\" >> \"" + Path.Combine(Folder, "opened.txt") + "\"\n");
+            Process.Start("chmod", "+x \"" + browser + "\"").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", Folder + ":" + previousPath);
+        }
+
+        /// <summary>
+        /// The arguments the browser was given, once it has been given count of them.
+        /// </summary>
+        protected string[] Opened(int count)
+        {
+            string log = Path.Combine(Folder, "opened.txt");
+            for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < count); i++)
+                Thread.Sleep(100);
+            return File.ReadAllLines(log);
         }
 
         protected DataTable Rows(string query, params object[] values)

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Billing;
 using Xunit;
@@ -34,8 +36,11 @@ namespace BillingTests
         [Fact]
         public void CustomerWiseInvoiceReportListsThePartysInvoicesOfTheRange()
         {
+            RecordBrowser();
             RunReport(new frmCustINReport(), "txtCustomerName", "Asha Traders");
             string html = Report("Asha Traders");
+            // The browser is given the page as one path, spaces and all.
+            Assert.True(File.Exists(Opened(1).Single()));
             Assert.Contains(">IN-1<", html);
             Assert.DoesNotContain(">IN-2<", html);
             Assert.DoesNotContain(">IN-3<", html);

@@ -1,9 +1,6 @@
-using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Billing;
 using Branero.ERP.Construction.DataAccessLayer;
@@ -74,12 +71,7 @@ namespace BillingTests
                 { "reprintInvoiceMenuItem", "ProductInfo" }, { "adminToolStripMenuItem", "UserRole" },
                 { "aboutUsToolStripMenuItem", "AboutUs" },
             };
-            // A browser, first on PATH, that notes each argument it is given.
-            string browser = Path.Combine(Folder, "IEXPLORE.EXE"), opened = Path.Combine(Folder, "opened.txt");
-            File.WriteAllText(browser, "#!/bin/sh\nprintf '%s\\n' \"$@\" >> \"" + opened + "\"\n");
-            Process.Start("chmod", "+x \"" + browser + "\"").WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", Folder + ":" + path);
+            RecordBrowser();
             MDIBranero mdi = new MDIBranero();
             mdi.Show();
             List<string> clicked = new List<string>();
@@ -104,10 +96,7 @@ namespace BillingTests
             Assert.Equal(expected.Keys.OrderBy(k => k), clicked.OrderBy(k => k));
             // Each report is opened as one whole path, though the folder's name has a space.
             int reports = expected.Values.Count(v => v.Contains(".html"));
-            for (int i = 0; i < 100 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < reports); i++)
-                Thread.Sleep(100);
-            Environment.SetEnvironmentVariable("PATH", path);
-            Assert.Equal(reports, File.ReadAllLines(opened).Count(File.Exists));
+            Assert.Equal(reports, Opened(reports).Count(File.Exists));
         }
     }
 }
