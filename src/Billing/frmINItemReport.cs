@@ -117,7 +117,7 @@ namespace Billing
         /// Replaces each character Windows forbids in file names with an underscore, for example
         /// "A/B" becomes "A_B". An empty name stays empty.
         /// </summary>
-        internal static string ReportFileName(string name)
+        private static string ReportFileName(string name)
         {
             foreach (char c in System.IO.Path.GetInvalidFileNameChars())
             {

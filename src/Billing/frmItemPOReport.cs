@@ -122,7 +122,7 @@ namespace Billing
 
             // The item code, with characters invalid in a file name replaced, is the file name; for
             // the summary report it is empty, so the file is named just ".html".
-            Reportname = frmINItemReport.ReportFileName(txtItemCode.Text.Trim());
+            Reportname = frmCustWisePO.ReportFileName(txtItemCode.Text.Trim());
             CM.CreateHtml(Reportname);
             CM.WriteHtml(Reportname, CM.GenerateMISReport(strSQL,Heading1,Heading1));
             // The path comes from the current working directory, so it depends on where the

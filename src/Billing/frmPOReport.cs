@@ -27,7 +27,8 @@ namespace Billing
 
         /// <summary>
         /// Builds a query over PO documents between the two pickers, narrowed to one party when a
-        /// name is typed and to one city when a city is typed. It writes the result as an HTML file named after that name and opens it.
+        /// name is typed and to one city when a city is typed. It writes the result as an HTML file
+        /// named after that name and opens it.
         /// </summary>
         private void btbPoreport_Click(object sender, EventArgs e)
         {
