@@ -8,7 +8,7 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
 {
     public class adapterPartyRefTpye
     {
-        clsDatabaseAdapter dbUOM = new clsDatabaseAdapter();
+        clsDatabaseAdapter dbAdapter = new clsDatabaseAdapter();
 
         private static string SqlText(string value)
         {
@@ -26,7 +26,7 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
                 qryInsert = "INSERT INTO mst_PartyRefType (szRefCode, szRefName) VALUES ('" +
                             SqlText(PartyRef.PartyRefCode) + "','" + SqlText(PartyRef.PartyRefName) + "')";
 
-                return dbUOM.ExecuteNonQuery(qryInsert);
+                return dbAdapter.ExecuteNonQuery(qryInsert);
             }
             catch (Exception ex)
             {

@@ -10,7 +10,7 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
 {
     public class adapterPartyType
     {
-        clsDatabaseAdapter dbUOM = new clsDatabaseAdapter();
+        clsDatabaseAdapter dbAdapter = new clsDatabaseAdapter();
         
         public adapterPartyType()
         {
@@ -20,16 +20,16 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
         /// Returns -1 when the code or description is null or empty, or when the insert throws.
         /// Otherwise it returns ExecuteNonQuery's result, so -1 always means rejected or failed.
         /// </summary>
-        public int Add(clsPartyType uom)
+        public int Add(clsPartyType partyType)
         {
             try
             {
-                if (string.IsNullOrEmpty(uom.PartyTypeCode))
+                if (string.IsNullOrEmpty(partyType.PartyTypeCode))
                 {
                     return -1;
                 }
 
-                if (string.IsNullOrEmpty(uom.PartyCateDescription))
+                if (string.IsNullOrEmpty(partyType.PartyTypeDescription))
                 {
                     return -1;
                 }
@@ -37,11 +37,11 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
 
                 // Quotes are doubled so each value stays inside its SQL literal.
                 string CommandText = "INSERT INTO mst_PartyType (szPartyTypeCode, szPartyTypeDesc)" +
-                        "VALUES('" + uom.PartyTypeCode.Replace("'", "''") + "','" + uom.PartyCateDescription.Replace("'", "''") + "')";
+                        "VALUES('" + partyType.PartyTypeCode.Replace("'", "''") + "','" + partyType.PartyTypeDescription.Replace("'", "''") + "')";
 
 
 
-                int iOutput = dbUOM.ExecuteNonQuery(CommandText);
+                int iOutput = dbAdapter.ExecuteNonQuery(CommandText);
 
                 return iOutput;
             }
@@ -62,7 +62,7 @@ namespace Branero.ERP.Construction.BusinessLogicLayer
             try
             {
                 string CommandText = "SELECT szPartyTypeDesc,szPartyTypeCode from mst_PartyType ";
-                return dbUOM.ExecuteQuery(CommandText,"PArtyCategory");
+                return dbAdapter.ExecuteQuery(CommandText,"PArtyCategory");
             }
             catch (Exception ex)
             {

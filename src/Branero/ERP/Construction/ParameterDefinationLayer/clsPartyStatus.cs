@@ -13,22 +13,19 @@ namespace Branero.ERP.Construction.ParameterDefinationLayer
      
         /* ------------------ Entity Property Access Methods -----------------------*/
 
-        public int PartyTypeId
+        public int PartyStatusId
         {
             get { return _partyStatusID; }
             set { _partyStatusID = value; }
         }
 
-        /// <summary>
-        /// Property names say type and category, but they read and write the party status fields.
-        /// </summary>
-        public string PartyTypeCode
+        public string PartyStatusCode
         {
             get { return _partyStatusCode; }
             set { _partyStatusCode = value; }
         }
 
-        public string PartyCateDescription
+        public string PartyStatusDescription
         {
             get { return _partyStatusDesc; }
             set { _partyStatusDesc = value; }

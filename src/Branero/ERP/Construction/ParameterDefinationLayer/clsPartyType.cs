@@ -34,11 +34,7 @@ namespace Branero.ERP.Construction.ParameterDefinationLayer
             }
         }
 
-        /// <summary>
-        /// Despite the category-style name, this reads and writes the party type's own description
-        /// field.
-        /// </summary>
-        public string PartyCateDescription
+        public string PartyTypeDescription
         {
             get
             {
