@@ -323,12 +323,10 @@ public class TaxClaulation
 
             Billing.DocumentReport dr = new Billing.DocumentReport();
             DataTable dt = dr.DocItems(IdocSrNo);
-            int DocumentSrNo = 0;
             if (dt.Rows.Count > 0)
             {
                 foreach (DataRow dr1 in dt.Rows)
                 {
-                    DocumentSrNo = Convert.ToInt32(dr1[14].ToString());
                     Qty = Convert.ToDouble(dr1[6].ToString());
                     Rate = Convert.ToDouble(dr1[9].ToString());
                     DisAmount = Qty * Rate;
@@ -377,7 +375,7 @@ public class TaxClaulation
 
         try
         {
-            int DocumentSrNo = 0;
+            int ItemSrNo = 0;
 
             Billing.DocumentReport dr = new Billing.DocumentReport();
             DataTable dt = dr.DocItems(docno);
@@ -386,9 +384,9 @@ public class TaxClaulation
 
                 // Only the first item row's column 14 picks which tax rows are read. With no items
                 // it stays 0.
-                DocumentSrNo = Convert.ToInt32(dt.Rows[0][14].ToString());
+                ItemSrNo = Convert.ToInt32(dt.Rows[0][14].ToString());
             }
-            DataTable ddt = dr.DocItemTax(docno, DocumentSrNo);
+            DataTable ddt = dr.DocItemTax(docno, ItemSrNo);
             double cet = 0d;
             double cst = 0d;
             double hec = 0d;
@@ -505,7 +503,7 @@ public class TaxClaulation
     {
         try
         {
-            int DocumentSrNo = 0;
+            int ItemSrNo = 0;
             double Rate = 0;
             double amount = 0;
             double qty = 0;
@@ -518,7 +516,7 @@ public class TaxClaulation
             double TotalDisc = 0;
             double TotalVat = 0;
             double GrandTotals = 0;
-            double Ads = 0;
+            double labour = 0;
             double freight = 0;
 
             try
@@ -527,11 +525,11 @@ public class TaxClaulation
                 {
                     // Each line looks up its tax rows by its own column 14 number, so lines can
                     // carry different rates.
-                    DocumentSrNo = Convert.ToInt32(dr1[14].ToString());
+                    ItemSrNo = Convert.ToInt32(dr1[14].ToString());
                     qty = Convert.ToDouble(dr1[6].ToString());
                     Rate = Convert.ToDouble(dr1[9].ToString());
                     amount = qty * Rate;
-                    DataTable ddt = dr.DocItemTax(IdocSrNo, DocumentSrNo);
+                    DataTable ddt = dr.DocItemTax(IdocSrNo, ItemSrNo);
                     // Rates are reset for every line, so a code missing on one line counts as 0
                     // rather than reusing the previous line's rate.
                     double cet = 0d;
@@ -633,7 +631,7 @@ public class TaxClaulation
                 documentnotesDT = dnotesPL.SELECT(dnotesPL);
                 if (documentnotesDT.Rows.Count > 0)
                 {
-                    Ads = Convert.ToDouble(documentnotesDT.Rows[0][0]);
+                    labour = Convert.ToDouble(documentnotesDT.Rows[0][0]);
                     LabourDesc = "Labour Charge";
                 }
                 // The running totals are copied to the properties only after every line and note
@@ -647,10 +645,10 @@ public class TaxClaulation
                 Centarl_Sales_Tax = TotalCstCal;
                 Freight = freight;
 
-                LabourCharge = Ads;
+                LabourCharge = labour;
                 // Example: subtotal 1048, VAT 41.92, no sales tax, freight 100 and labour 50 give
                 // 1239.92.
-                GrandTotal = Math.Round(TaxSubTotal + VAT + Centarl_Sales_Tax + Ads + freight, 2);
+                GrandTotal = Math.Round(TaxSubTotal + VAT + Centarl_Sales_Tax + labour + freight, 2);
             }
             catch (Exception exp)
             {

@@ -140,9 +140,9 @@ namespace Billing
         /// Works on tempDocItemCharges, keyed by the document number text iDocNo rather than the
         /// serial.
         /// </summary>
-        public int UdateItemCharge(string idocsrno, double peramount, string Chargecode)
+        public int UdateItemCharge(string idocno, double peramount, string Chargecode)
         {
-            Query = "update tempDocItemCharges set iChargeAmount=" + peramount + " where szChargeCode='" + SqlText(Chargecode) + "' AND iDocNo='" + SqlText(idocsrno) + "'";
+            Query = "update tempDocItemCharges set iChargeAmount=" + peramount + " where szChargeCode='" + SqlText(Chargecode) + "' AND iDocNo='" + SqlText(idocno) + "'";
             return CM.ExecuteNonQuery(Query);
         }
 

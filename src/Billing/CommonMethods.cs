@@ -1776,22 +1776,22 @@ namespace Billing
             strRetFormat.Append("</html>");
             return strRetFormat.ToString();
         }
-        public double GetDiscount(string DocSrNo)
+        public double GetDiscount(string DocNo)
         {
             double ret = 0;
             string Q = "select iChargeAmount from tblDocItemCharges where szChargeCode='DIS' AND iDocSrNo in (select iDocSrNo from tblDocMain where szDocNo=?)";
-            DataTable dt = FillDataTable(Q, Q, DocSrNo);
+            DataTable dt = FillDataTable(Q, Q, DocNo);
             if (dt.Rows.Count > 0)
                 ret = Convert.ToDouble(dt.Rows[0][0]);
 
             return ret;
         }
 
-        public double GetVAT(string DocSrNo)
+        public double GetVAT(string DocNo)
         {
             double ret = 0;
             string Q = "select iChargeAmount from tblDocItemCharges where szChargeCode='VAT' AND iDocSrNo in (select iDocSrNo from tblDocMain where szDocNo=?)";
-            DataTable dt = FillDataTable(Q, Q, DocSrNo);
+            DataTable dt = FillDataTable(Q, Q, DocNo);
             if (dt.Rows.Count > 0)
                 ret = Convert.ToDouble(dt.Rows[0][0]);
 

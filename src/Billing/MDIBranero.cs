@@ -154,10 +154,10 @@ namespace Billing
         /// </summary>
         private void MDIBranero_Load(object sender, EventArgs e)
         {
-            welcome y = new welcome();
-            y.MdiParent = this;
-            info = y;
-            y.Show();
+            welcome welcomeForm = new welcome();
+            welcomeForm.MdiParent = this;
+            info = welcomeForm;
+            welcomeForm.Show();
         }
 
         private void newEstimationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -182,10 +182,10 @@ namespace Billing
         /// </summary>
         private void aToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutUs a = new AboutUs();
-            a.MdiParent = this;
-            aboutchild = a;
-            a.Show();
+            AboutUs about = new AboutUs();
+            about.MdiParent = this;
+            aboutchild = about;
+            about.Show();
         }
 
         private void dateWiseEstimationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -208,10 +208,10 @@ namespace Billing
             // Explorer. CreateHtml must run before WriteHtml so the file named szFileName exists
             // to be written.
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='IN'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Sales Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query, ReportName, "Wise"));
             // The path is taken from the current working directory at click time, not the
             // executable's folder. File dialogs can change the working directory, so the browser
             // may look in another folder from the one CreateHtml wrote to if that uses a different
@@ -314,10 +314,10 @@ namespace Billing
             }
             if (!openform)
             {
-                AboutUs a = new AboutUs();
-                a.MdiParent = this;
-                aboutchild = a;
-                a.Show();
+                AboutUs about = new AboutUs();
+                about.MdiParent = this;
+                aboutchild = about;
+                about.Show();
             }
         }
 
@@ -336,10 +336,10 @@ namespace Billing
             }
             if (!openform)
             {
-                UserRole a = new UserRole();
-                a.MdiParent = this;
-                achild = a;
-                a.Show();
+                UserRole userRole = new UserRole();
+                userRole.MdiParent = this;
+                achild = userRole;
+                userRole.Show();
             }
             
         }
@@ -433,10 +433,10 @@ namespace Billing
             // column at the end changes the column count passed to GenerateMISReport.
             string szFileName = "EstimationSummary";
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='ES'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string  ReportName = "Estimation Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -516,12 +516,12 @@ namespace Billing
             string szFileName = "StockReport";
             // The stock report HTML comes from ReportMethods, but the file is created and written
             // through CommonMethods, so both must agree on the Reports folder and file name.
-            ReportMethods reporttest = new ReportMethods();
-            CommonMethods repmethod = new CommonMethods();
-            repmethod.CreateHtml(szFileName);
+            ReportMethods reportMethods = new ReportMethods();
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Stock Summary Report";
             string ReportHeader = "Stock Summary Report";
-            repmethod.WriteHtml(szFileName, reporttest.GenerateStockReport(strQuery, ReportName, ReportHeader));
+            commonMethods.WriteHtml(szFileName, reportMethods.GenerateStockReport(strQuery, ReportName, ReportHeader));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -563,10 +563,10 @@ namespace Billing
             // same SI query, and whichever runs last overwrites the file.
             string szFileName = "ServiceSummary";
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='SI'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Service Invoice Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -664,10 +664,10 @@ namespace Billing
         {
             string szFileName = "SalesSummary";
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='IN'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Sales Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query,ReportName ,"Wise") );
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query,ReportName ,"Wise") );
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -701,11 +701,11 @@ namespace Billing
             // Purchase bills are stored under document code 'PO'. Unlike the other summaries, the
             // third argument to GenerateMISReport is the header text, not "Wise".
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='PO'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Purchase Bill Summary Report";
             string Header = "Purchase Bill Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, Header));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query, ReportName, Header));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -780,10 +780,10 @@ namespace Billing
         {
             string szFileName = "ServiceSummary";
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='SI'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Service Invoice Summary Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateMISReport(query, ReportName, "Wise"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateMISReport(query, ReportName, "Wise"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -934,10 +934,10 @@ namespace Billing
             // The tax report reuses the summary query for code 'IN'. GenerateVATReport with "Vat"
             // turns the same rows into a tax layout. The output goes to "Sales.html".
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='IN'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Invoice  Wise VAT Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateVATReport(query, ReportName, "Vat"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateVATReport(query, ReportName, "Vat"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }
@@ -949,10 +949,10 @@ namespace Billing
             // Purchase tax uses the same query on code 'PO' and writes to "PurchaseTax.html".
             // Running it again replaces the previous file.
             string query = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE szDocCode='PO'  Order by szDocNo DESC,dtDocDate ASC";
-            CommonMethods strReport = new CommonMethods();
-            strReport.CreateHtml(szFileName);
+            CommonMethods commonMethods = new CommonMethods();
+            commonMethods.CreateHtml(szFileName);
             string ReportName = "Purchase  Wise VAT Report";
-            strReport.WriteHtml(szFileName, strReport.GenerateVATReport(query, ReportName, "Vat"));
+            commonMethods.WriteHtml(szFileName, commonMethods.GenerateVATReport(query, ReportName, "Vat"));
             string curdir = Directory.GetCurrentDirectory() + "/Reports";
             System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + curdir + "/" + szFileName + ".html\"");
         }

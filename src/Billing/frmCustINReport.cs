@@ -91,12 +91,12 @@ namespace Billing
             if (DtAuto.Rows.Count > 0)
             {
                 AutoCompleteStringCollection ObjCollec = new AutoCompleteStringCollection();
-                string[] CartNo = new string[DtAuto.Rows.Count];
+                string[] CustNames = new string[DtAuto.Rows.Count];
                 int i = 0;
                 foreach (DataRow dr in DtAuto.Rows)
                 {
-                    CartNo[i] = dr[0].ToString();
-                    ObjCollec.Add(CartNo[i]);
+                    CustNames[i] = dr[0].ToString();
+                    ObjCollec.Add(CustNames[i]);
                     i++;
                 }
 

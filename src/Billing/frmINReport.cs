@@ -35,7 +35,7 @@ namespace Billing
             InitializeComponent();
         }
 
-        private void InvoicePrintPeriodic_Load(object sender, System.EventArgs e)
+        private void frmINReport_Load(object sender, System.EventArgs e)
         {
 
         }
@@ -213,7 +213,7 @@ namespace Billing
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmINReport";
             this.Text = "Billing Management Software-Daily/Weekly/Monthly/Yearly Invoice Report";
-            this.Load += new System.EventHandler(this.InvoicePrintPeriodic_Load);
+            this.Load += new System.EventHandler(this.frmINReport_Load);
             this.pnlDateWise.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

@@ -88,14 +88,14 @@ namespace Billing
                 
                 AutoCompleteStringCollection acscoll = new AutoCompleteStringCollection();
 
-                string[] Ac1 = new string[DtAuto.Rows.Count];
+                string[] PartyNames = new string[DtAuto.Rows.Count];
 
-                int aa = 0;
+                int i = 0;
                 foreach (DataRow DR in DtAuto.Rows)
                 {
-                    Ac1[aa] = DR[0].ToString();
-                    acscoll.Add(Ac1[aa]);
-                    aa++;
+                    PartyNames[i] = DR[0].ToString();
+                    acscoll.Add(PartyNames[i]);
+                    i++;
                 }
 
                 txtCustomerName.AutoCompleteMode = AutoCompleteMode.Suggest;
@@ -119,14 +119,14 @@ namespace Billing
 
                 AutoCompleteStringCollection acsCity = new AutoCompleteStringCollection();
 
-                string[] CityAc1 = new string[DtAuto.Rows.Count];
+                string[] CityNames = new string[DtAuto.Rows.Count];
 
-                int aa = 0;
+                int i = 0;
                 foreach (DataRow DR in DtAuto.Rows)
                 {
-                    CityAc1[aa] = DR[0].ToString();
-                    acsCity.Add(CityAc1[aa]);
-                    aa++;
+                    CityNames[i] = DR[0].ToString();
+                    acsCity.Add(CityNames[i]);
+                    i++;
                 }
                 txtCity.AutoCompleteCustomSource = acsCity;
             }
