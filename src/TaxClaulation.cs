@@ -393,7 +393,6 @@ public class TaxClaulation
             double ec = 0d;
             double vat = 0d;
             double disc = 0d;
-            double excCalTotal = 0d;
             try
             {
 

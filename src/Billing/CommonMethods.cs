@@ -296,14 +296,12 @@ namespace Billing
             IndianRupeetoWord IW = new IndianRupeetoWord();
             try
             {
-            BraneroBilling objBp = new BraneroBilling();
             adapterComAdmin objCompAdp = new adapterComAdmin();
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             DocumentReport DR = new DocumentReport();
             StringBuilder strRetFormat = new StringBuilder();
             TaxClaulation TC = new TaxClaulation();
             int DocSrNo = 0;
-            string DocNoString = "";
 
             DataTable dt = FillDataTable("select iDocSrNo,szDocCode from tblDocMain where szDocNo=?", "Tbl", DocNo);
             if (dt != null && dt.Rows.Count > 0)
@@ -554,7 +552,7 @@ namespace Billing
             strRetFormat.Append("          <tr>");
             strRetFormat.Append("            <td width='100%' height='30' style='font-family: Verdana; font-size: 8pt; border-left-width:1; border-right-width:1; border-top-width:1;  border-bottom-width:1; border-right-style:solid;padding-left:5' valign='top'>");
             strRetFormat.Append("            Rupees in Words :");
-            strRetFormat.Append(IW.changeCurrencyToWords(Convert.ToDouble(TC.GrandTotal)) + "</td>");
+            strRetFormat.Append(IW.changeCurrencyToWords(TC.GrandTotal) + "</td>");
             strRetFormat.Append("          </tr>");
             strRetFormat.Append("          <tr>");
             strRetFormat.Append("            <td width='100%' style='padding-top: 4; padding-bottom: 4; border-left-width:1; border-right-width:1; border-top-width:1; border-bottom-width:1; border-right-style:solid'>");
@@ -958,7 +956,7 @@ namespace Billing
             strRetFormat.Append("          <tr>");
             strRetFormat.Append("            <td width='100%' height='30' style='font-family: Verdana; font-size: 8pt; border-left-width:1; border-right-width:1; border-top-width:1;  border-bottom-width:1; border-right-style:solid;padding-left:5' valign='top'>");
             strRetFormat.Append("            Rupees in Words :");
-            strRetFormat.Append(IW.changeCurrencyToWords(Convert.ToDouble(TC.GrandTotal)) + "</td>");
+            strRetFormat.Append(IW.changeCurrencyToWords(TC.GrandTotal) + "</td>");
 
             strRetFormat.Append("          </tr>");
             strRetFormat.Append("          <tr>");
@@ -1142,8 +1140,6 @@ namespace Billing
             StringBuilder strRetFormat = new StringBuilder();
             DocumentReport DR = new DocumentReport();
             TaxClaulation TC = new TaxClaulation();
-            double Amount = 0;
-            double Quantity = 0;
             string DocCode = "";
             string PartyName = "";
             string date = "";
@@ -1349,8 +1345,6 @@ namespace Billing
             StringBuilder strRetFormat = new StringBuilder();
             DocumentReport DR = new DocumentReport();
             TaxClaulation TC = new TaxClaulation();
-            double Amount = 0;
-            double Quantity = 0;
             string DocCode = "";
             string PartyName = "";
             string date = "";
@@ -1558,7 +1552,7 @@ namespace Billing
             if (norow <= 16)
             {
                 n = 16 - norow;
-                while (Convert.ToBoolean(n))
+                while (n > 0)
                 {
                     strReturn.Append("<tr height='20px'>");
                     strReturn.Append("<td width='7%' height='20px' align='center'style='padding-top: 4; padding-bottom: 4; border-left-width:1; border-right-width:1; border-top-width:1;  border-bottom-width:1; border-right-style:solid'   >  </td>");
@@ -1581,10 +1575,7 @@ namespace Billing
             try
             {
                 string ActualText = Text;
-                Char[] SpChat = { '(', ')' };
                 string OutcomeDetails = "";
-                int RemovePos = 0;
-                int RemovePosNext = 0;
                 int MaxLen = ActualText.Length;
                 int charLoopPos = 0;
                 string Chk = "";
@@ -1594,7 +1585,6 @@ namespace Billing
                     if (Chk == "(" || Chk == "/" || Chk == "." || Chk == ")" || Chk == "-")
                     {
                         Chk = "";
-                        RemovePos = charLoopPos;
                     }
 
                     OutcomeDetails = OutcomeDetails + Chk;
@@ -1643,8 +1633,6 @@ namespace Billing
         public string GenerateEstimationMISReport(string Q, string header, string title)
         {
             double GrandTotal = 0;
-            double Total = 0;
-            BraneroBilling objBp = new BraneroBilling();
             adapterComAdmin objCompAdp = new adapterComAdmin();
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             StringBuilder strRetFormat = new StringBuilder();
@@ -1719,8 +1707,6 @@ namespace Billing
                         strRetFormat.Append("<tr>");
                         strRetFormat.Append("<td width='8%'><font face='Verdana' size='1'>" + dr[0].ToString() + "</font></td>");
                         strRetFormat.Append("<td width='8%'><font face='Verdana' size='1'>" + dr[1].ToString() + "</font></td>");
-                        string Party = dr[2].ToString();
-                        string PartyNext = "";
                         strRetFormat.Append("<td width='11%'><font face='Verdana' size='1'> " + dr[3].ToString() + "</font></td>");
                         strRetFormat.Append("<td width='17%'><font face='Verdana' size='1'>" + dr[6].ToString() + "</font></td>");
                         strRetFormat.Append("<td width='6%' align='right'style=padding-right:5' ><font face='Verdana' size='1'>" + dr[9].ToString() + " </font></td>");
@@ -1800,8 +1786,6 @@ namespace Billing
         public string GenerateVATReport(string Q, string header, string title)
         {
             double GrandTotal = 0;
-            double Total = 0;
-            BraneroBilling objBp = new BraneroBilling();
             adapterComAdmin objCompAdp = new adapterComAdmin();
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             StringBuilder strRetFormat = new StringBuilder();
@@ -1882,8 +1866,6 @@ namespace Billing
                         strRetFormat.Append("<tr>");
                         strRetFormat.Append("<td width='8%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[0].ToString() + "</font></td>");
                         strRetFormat.Append("<td width='8%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[1].ToString() + "</font></td>");
-                        string Party = dr[2].ToString();
-                        string PartyNext = "";
                         strRetFormat.Append("<td width='11%'style=padding-left:5'><font face='Verdana' size='1'> " + dr[3].ToString() + "</font></td>");
 
                         strRetFormat.Append("<td width='30%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[6].ToString() + "</font></td>");
@@ -1968,8 +1950,6 @@ namespace Billing
         public string GenerateMISReport(string Q, string header, string title, params object[] values)
         {
             double GrandTotal = 0;
-            double Total = 0;
-            BraneroBilling objBp = new BraneroBilling();
             adapterComAdmin objCompAdp = new adapterComAdmin();
             clsCompAdmin objCompField = objCompAdp.SelectComp();
             StringBuilder strRetFormat = new StringBuilder();
@@ -2074,8 +2054,6 @@ namespace Billing
                             strRetFormat.Append("<tr>");
                             strRetFormat.Append("<td width='8%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[0].ToString() + "</font></td>");
                             strRetFormat.Append("<td width='8%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[1].ToString() + "</font></td>");
-                            string Party = dr[2].ToString();
-                            string PartyNext = "";
                             strRetFormat.Append("<td width='11%'style=padding-left:5'><font face='Verdana' size='1'> " + dr[3].ToString() + "</font></td>");
                             strRetFormat.Append("<td width='17%'style=padding-left:5'><font face='Verdana' size='1'>" + dr[6].ToString() + "</font></td>");
                             strRetFormat.Append("<td width='6%' align='right'style=padding-right:5' ><font face='Verdana' size='1'>" + dr[9].ToString() + " </font></td>");

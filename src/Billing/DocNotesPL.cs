@@ -50,7 +50,7 @@ namespace Billing
                   notes._Printstatus + ",'" + SqlText.Escape(notes._NotesDescription) + "','" + SqlText.Escape(notes._notesType) + "')";
 
                 int Result = CM.ExecuteNonQuery(strQuery);
-                return Result; ;
+                return Result;
             }
             catch (Exception e)
             {
@@ -72,7 +72,7 @@ namespace Billing
 
                 DataTable dt= CM.FillDataTable(strQuery, "notes");
 
-                return dt; ;
+                return dt;
             }
             catch (Exception e)
             {
@@ -94,7 +94,7 @@ namespace Billing
 
                 DataTable dt = CM.FillDataTable(strQuery, "notes");
               
-                return dt; ;
+                return dt;
             }
             catch (Exception e)
             {
@@ -115,7 +115,7 @@ namespace Billing
           string strQuery = "UPDATE tblDocNotes set szNotesDescription='" + SqlText.Escape(notes.NotesDescription) + "' where   szDocumentNotesType='" + SqlText.Escape(notes._notesType) + "' AND iDocSrNo=" + notes._idocsrno;
 
           int Result = CM.ExecuteNonQuery(strQuery);
-          return Result; ;
+          return Result;
             }
             catch (Exception e)
             {

@@ -38,7 +38,6 @@ namespace Billing
         private ProductInfo Rprint = null;
         private AboutUs aboutchild = null;
         UserRole achild = null;
-        private frmLogin l = null;
         private frmserviceIn serviceInvoice = null;
         private frmserviceIn myservice = null;
         private frmINReport periodic = null;

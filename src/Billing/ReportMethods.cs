@@ -41,7 +41,6 @@ namespace Billing
         /// </summary>
         public string GenerateStockReport(string Query, string Title, string header)
         {
-            BraneroBilling Form = new BraneroBilling();
             Branero.ERP.Construction.ParameterDefinationLayer.clsCompAdmin clsa = adpComp.SelectComp();
 
             System.Text.StringBuilder output = new System.Text.StringBuilder();
@@ -268,12 +267,10 @@ namespace Billing
         /// </summary>
         public string ItemReorderLevelStock(string Query, string Title, string header)
         {
-            BraneroBilling Form = new BraneroBilling();
             Branero.ERP.Construction.ParameterDefinationLayer.clsCompAdmin clsa = adpComp.SelectComp();
 
             System.Text.StringBuilder output = new System.Text.StringBuilder();
 
-            string strqueryDetail = "";
             try
             {
                 // Needed to fill noOfRecords and itemTotal for the summary row and for the empty

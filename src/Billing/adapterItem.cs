@@ -97,7 +97,7 @@ namespace Billing
         {
             try
             {
-                Query =Query = "update mst_Item set iinstock=" + item.ItemQty + ",dcostprice=" + item.ItemPrice + " where szmaterial='" + SqlText.Escape(item.ITemCode) + "'";
+                Query = "update mst_Item set iinstock=" + item.ItemQty + ",dcostprice=" + item.ItemPrice + " where szmaterial='" + SqlText.Escape(item.ITemCode) + "'";
                 int Result = cm.ExecuteNonQuery(Query);
                 return Result;
             }

@@ -85,7 +85,7 @@ namespace Billing
 
             //Auto-Complete of Customer Name
 
-            DtAuto = CM.FillDataTable("select DISTINCT szDocPartyName from tblDocMain WHERE szDocCode='" + "IN" + "'", "TbL");
+            DtAuto = CM.FillDataTable("select DISTINCT szDocPartyName from tblDocMain WHERE szDocCode='IN'", "TbL");
 
             // With no such names, suggestions are turned off instead of attaching an empty list.
             if (DtAuto.Rows.Count > 0)

@@ -46,14 +46,14 @@ namespace Billing
             // 2015/03/09 < 2015/10/01. Only SelectionStart of each calendar is used, and both ends
             // are inclusive. A From date after the To date returns no rows. Only documents with
             // the screen's code are included.
-            string QueryString = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE format(dtDocDate, 'yyyy/MM/dd') >= '" + String.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderFrom.SelectionStart))
-                + "' AND format(dtDocDate, 'yyyy/MM/dd') <= '" + String.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderdTo.SelectionStart)) 
+            string QueryString = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE format(dtDocDate, 'yyyy/MM/dd') >= '" + String.Format("{0:yyyy/MM/dd}", MCalenderFrom.SelectionStart)
+                + "' AND format(dtDocDate, 'yyyy/MM/dd') <= '" + String.Format("{0:yyyy/MM/dd}", MCalenderdTo.SelectionStart) 
                 +"'AND szDocCode='" + DocCode + "'  Order by szDocNo DESC,dtDocDate ASC";
             
             CommonMethods  commonMethods=new CommonMethods();
             commonMethods.CreateHtml(HtmlInvoiceFile);
-            string ReportDetails=ReportName + " from "+string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart))+ " To "+
-                                   string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
+            string ReportDetails=ReportName + " from "+string.Format("{0:dd/MMM/yyyy}", MCalenderFrom.SelectionStart)+ " To "+
+                                   string.Format("{0:dd/MMM/yyyy}", MCalenderdTo.SelectionStart);
             commonMethods.WriteHtml(HtmlInvoiceFile, GenerateReport(QueryString, ReportDetails));
             // This path depends on the process's current directory, which can differ from the
             // executable's folder.

@@ -37,20 +37,20 @@ namespace Billing
             // Dates are compared as zero-padded yyyy/MM/dd text, which sorts in date order;
             // dd/MMM/yyyy text would not. Both ends are inclusive. Only szDocCode 'PO' rows are
             // included, and only SelectionStart of each calendar is read.
-            string selectquery = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE format(dtDocDate, 'yyyy/MM/dd') >= '" + string.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderFrom.SelectionStart)) + "' AND format(dtDocDate, 'yyyy/MM/dd') <= '" + string.Format("{0:yyyy/MM/dd}", Convert.ToDateTime(MCalenderdTo.SelectionStart)) + "'AND szDocCode='PO'  Order by szDocNo DESC,dtDocDate ASC";
+            string selectquery = " SELECT tblDocMain.szDocNo, format(tblDocMain.dtDocDate,'dd/MMM/yyyy') As Qdate, tblDocMain.szDocumentStatus, tblDocMain.szDocPartyName, tblDocMain.szDocDescription,   tblDocumentItems.szItemCode, tblDocumentItems.szItemName, tblDocumentItems.szItemDescription, tblDocumentItems.iItemRate,  tblDocumentItems.iItemQuantity ,tblDocumentItems.szItemunit,tblDocumentItems.iDefaultUnitConversionUnitFactor,tblDocMain.szDocCode FROM (tblDocMain INNER JOIN  tblDocumentItems ON tblDocMain.iDocSrNo = tblDocumentItems.iDocSrNo)  WHERE format(dtDocDate, 'yyyy/MM/dd') >= '" + string.Format("{0:yyyy/MM/dd}", MCalenderFrom.SelectionStart) + "' AND format(dtDocDate, 'yyyy/MM/dd') <= '" + string.Format("{0:yyyy/MM/dd}", MCalenderdTo.SelectionStart) + "'AND szDocCode='PO'  Order by szDocNo DESC,dtDocDate ASC";
 
             CommonMethods objCM = new CommonMethods();
             // The file is created first so that WriteHtml has a target.
             objCM.CreateHtml(fileName);
 
 
-            string title = "Periodic Purchase Bill Report from " + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderFrom.SelectionStart)) + " To " + string.Format("{0:dd/MMM/yyyy}", Convert.ToDateTime(MCalenderdTo.SelectionStart));
+            string title = "Periodic Purchase Bill Report from " + string.Format("{0:dd/MMM/yyyy}", MCalenderFrom.SelectionStart) + " To " + string.Format("{0:dd/MMM/yyyy}", MCalenderdTo.SelectionStart);
 
             objCM.WriteHtml(fileName, objCM.GenerateMISReport(selectquery, title, "Wise"));
 
             // The path assumes the report lands in Reports under the current working directory.
             string startupPath = Directory.GetCurrentDirectory() + "/Reports";
-            Process p = System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + startupPath + "/" + fileName + ".html\"");
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", "\"" + startupPath + "/" + fileName + ".html\"");
         }
 
         private void btnClose_Click(object sender, EventArgs e)
