@@ -98,7 +98,7 @@ namespace Billing
 
             // The trimmed item code also names the report file, so two runs for the same code
             // write to the same name.
-            string filename = ReportFileName(txtItemCode.Text.Trim());
+            string filename = frmCustWisePO.ReportFileName(txtItemCode.Text.Trim());
 
             CM.CreateHtml(filename);
             CM.WriteHtml(filename, CM.GenerateMISReport(Query, reporttype, reporttype));
@@ -111,19 +111,6 @@ namespace Billing
         private void btnPOClose_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        /// <summary>
-        /// Replaces each character Windows forbids in file names with an underscore, for example
-        /// "A/B" becomes "A_B". An empty name stays empty.
-        /// </summary>
-        private static string ReportFileName(string name)
-        {
-            foreach (char c in System.IO.Path.GetInvalidFileNameChars())
-            {
-                name = name.Replace(c, '_');
-            }
-            return name;
         }
     }
 }
